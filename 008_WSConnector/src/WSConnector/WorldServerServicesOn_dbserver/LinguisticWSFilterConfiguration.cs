@@ -1,0 +1,39 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Web.Services.Protocols;
+using System.ComponentModel;
+using System.Web.Services;
+namespace WSConnector.WorldServerServicesOn_dbserver {
+
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+	[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[Serializable]
+	public class LinguisticWSFilterConfiguration : WSObject {
+		
+		private string configurationNameField;
+		
+		private string filterNameField;
+		
+		public string configurationName {
+			get {
+				return this.configurationNameField;
+			}
+			set {
+				this.configurationNameField = value;
+			}
+		}
+		
+		public string filterName {
+			get {
+				return this.filterNameField;
+			}
+			set {
+				this.filterNameField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+namespace WSConnector.WorldServerServicesOn_dbserver
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using System.Web.Services;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+    public partial class TdWSTdGroup : TdWSTd {
+        private TdWSTd writeTdField;
+        
+        private TdWSTd[] tdsField;
+        
+        /// <remarks/>
+        public TdWSTd writeTd {
+            get {
+                return this.writeTdField;
+            }
+            set {
+                this.writeTdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TdWSTd[] tds {
+            get {
+                return this.tdsField;
+            }
+            set {
+                this.tdsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Web.Services.Protocols;
+using System.ComponentModel;
+using System.Web.Services;
+namespace WSConnector.WorldServerServicesOn_dbserver {
+
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+	[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[Serializable]
+	public class WorkflowWSWorkflow : WSObject {
+		
+		private string nameField;
+		
+		private string descriptionField;
+		
+		private WorkflowWSWorkflowType typeField;
+		
+		private bool typeFieldSpecified;
+		
+		private string[] attributesField;
+		
+		public string name {
+			get {
+				return this.nameField;
+			}
+			set {
+				this.nameField = value;
+			}
+		}
+		
+		public string description {
+			get {
+				return this.descriptionField;
+			}
+			set {
+				this.descriptionField = value;
+			}
+		}
+		
+		public WorkflowWSWorkflowType type {
+			get {
+				return this.typeField;
+			}
+			set {
+				this.typeField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.SoapIgnoreAttribute()]
+		public bool typeSpecified {
+			get {
+				return this.typeFieldSpecified;
+			}
+			set {
+				this.typeFieldSpecified = value;
+			}
+		}
+		
+		public string[] attributes {
+			get {
+				return this.attributesField;
+			}
+			set {
+				this.attributesField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace OfficeSpellchecker.My {
+    
+    
+    /// <summary>
+    /// MyApplication
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase {
+    }
+}
+#pragma warning restore 1591
