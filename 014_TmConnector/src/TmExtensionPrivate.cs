@@ -435,7 +435,7 @@ namespace TmConnector
                     if (transStorage.TransactType == TmConnectorType.None) return;
                     if (transStorage.TransactType == TmConnectorType.GenericTm)
                     {
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.CreateNewTMConnection)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.CreateNewTMConnection)
                         {
                             // Connectors that implement only ITmConnectorBase can be configured
                             // but never get these subtasks.
@@ -443,50 +443,50 @@ namespace TmConnector
                                 (this._tmBaseInterface as ITmConnectorExtension).RunCreateNewTMConnection(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.CreateConnectionContext)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.CreateConnectionContext)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunCreateConnectionContext(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetFuzzyTranslationCount)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetFuzzyTranslationCount)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetFuzzyTranslationCount(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetFuzzyTranslations)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetFuzzyTranslations)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetFuzzyTranslations(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetSingleFuzzyTranslation)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetSingleFuzzyTranslation)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetSingleFuzzyTranslation(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetSingleTranslation)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetSingleTranslation)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetSingleTranslation(ref transStorage);
                         }
 
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetTMCount)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetTMCount)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetTMCount(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetTMNames)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetTMNames)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetTMNames(ref transStorage);
                         }
 
-                        if (transStorage.TransactSubType == TmConnectorSubTaskType.GetTranslationCount)
+                        if (transStorage.TransactSubType == (int)TmConnectorSubTaskType.GetTranslationCount)
                         {
                             if (this._tmBaseInterface is ITmConnectorExtension)
                                 (this._tmBaseInterface as ITmConnectorExtension).RunGetTranslationCount(ref transStorage);
