@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
+using MachineTranslate;
 using TmConnector;
 
 
@@ -37,7 +38,7 @@ namespace GoogleMT
     /// <summary>
     /// The main TmConnector object.
     /// </summary>
-    [TmConnectorAttribute(TmConnectorType.MTConnector)]
+    [TmConnectorAttribute(TmConnectorType.GenericMt)]
     public sealed class GoogleTranslateConnector : ITmConnectorExtension, ITmConnectorBase
     {
         string _ProxyServer = "";

@@ -18,6 +18,7 @@ namespace MachineTranslate
         private string _SourceLang = "";
         private string _TargetLang = "";
         private bool _ProxySettings;
+        private bool _Cancelled = true;
         /// <summary>
         /// Names must match the keys of MachTrans.googleTransCodes. The order here only sets the
         /// list order.
@@ -298,6 +299,14 @@ namespace MachineTranslate
             set { _ProxySettings = value; }
         }
 
+        /// <summary>
+        /// True unless the dialog was closed by OK.
+        /// </summary>
+        public bool Cancelled
+        {
+            get { return _Cancelled; }
+        }
+
         private void proxyCB_CheckedChanged(object sender, System.EventArgs e)
         {
 	        if (proxyCB.Checked)
@@ -344,6 +353,7 @@ namespace MachineTranslate
                     _ProxyServer = prServerTB.Text;
                     _PortNumber = portNumberTB.Text;
                     _ProxySettings = proxyCB.Checked;
+                    _Cancelled = false;
                     Close();
                 }
                 else
