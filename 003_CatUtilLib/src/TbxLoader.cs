@@ -179,8 +179,8 @@ namespace CatUtilLib
         {
             try
             {
-                // One row per entry plus tigCount. Rows past the last one filled stay null, and
-                // GetPairsCount reports this allocated size.
+                // One row per entry plus tigCount. Rows past the last one filled stay null;
+                // GetPairsCount reports the rows filled.
                 termList = new string[termEntryNodes.Count + tigCount, tbxLanguages.Length];
 
                 for (int i = 0; i < termEntryNodes.Count; i++)
@@ -311,11 +311,11 @@ namespace CatUtilLib
         }
 
         /// <summary>
-        /// Reports the number of allocated rows in termList, despite the parameter name.
+        /// Reports the number of rows filled in termList, despite the parameter name.
         /// </summary>
         public void GetPairsCount(ref int langCount)
         {
-            langCount = termList.GetLength(0);
+            langCount = indexTermList;
         }
 
         public void GetLanguageCount(ref int langCount)
@@ -393,10 +393,9 @@ namespace CatUtilLib
                 {
                     //langSetChildNode is langSet Node
                     int count = numOfTranslationsPerLang[j];
-                    // The size comes from numOfTranslationsPerLang[j], which is ordered by column,
-                    // where j counts the langSet elements matched so far. GetTbxSynonyms fills
-                    // this array, and terms beyond its length end the fill through a swallowed
-                    // exception.
+                    // The size comes from the count of the langSet's own column k, set below.
+                    // GetTbxSynonyms fills this array, and terms beyond its length end the fill
+                    // through a swallowed exception.
                     string[] transTerms = new string[count];
 
                     foreach (XmlAttribute attrib in langSetAttribs)
@@ -410,6 +409,7 @@ namespace CatUtilLib
                             if (tbxLanguages[k].ToString() == nodeLang)
                             {
                                 //right lang name found
+                                transTerms = new string[numOfTranslationsPerLang[k]];
                                 GetTbxSynonyms(langSetChildNode, ref transTerms);
 
                                 for (int i1 = 0; i1 < transTerms.Length; i1++)
@@ -431,7 +431,7 @@ namespace CatUtilLib
         /// Copies the grid into termList starting at indexTermList. Where a language has fewer
         /// synonyms than a row needs, column 0 of that row gets the first column-0 term. Example
         /// with en in column 0 ("car") and de ("Auto", "Wagen"): the rows become (car, Auto) and
-        /// (car, Wagen). The inner loop runs up to the number of languages.
+        /// (car, Wagen). The inner loop runs up to the largest synonym count.
         /// </summary>
         private void PopulateGlossarySynonyms(string[,] termEntrySynonyms, int[] numOfSynonymsPerLang)
         {
@@ -439,7 +439,7 @@ namespace CatUtilLib
             {
                 for (int i = 0; i < tbxLanguages.Length; i++)
                 {
-                    for (int j = 0; j < numOfSynonymsPerLang.Length; j++)
+                    for (int j = 0; j < maxTranslationCount(numOfSynonymsPerLang); j++)
                     {
                         if (j >= numOfSynonymsPerLang[i])
                             termList[indexTermList + j, 0] = termEntrySynonyms[0, 0];

@@ -62,13 +62,13 @@ namespace CatUtilLib
         protected internal bool ForceSingleColumn
         {
             get { return _forceSingleColumn; }
-            set { _forceSingleColumn = false; }
+            set { _forceSingleColumn = value; }
         }
 
         protected internal bool ForceSingleRow
         {
             get { return _forceSingleRow; }
-            set { _forceSingleRow = false; }
+            set { _forceSingleRow = value; }
         }
 
         #endregion Protected Members
@@ -123,7 +123,7 @@ namespace CatUtilLib
             Text = "ThumbnailContainer";
             ResumeLayout(false);
 
-            ldr.a.load_resources(this);
+            ldr.ResourceLoader.load_resources(this);
         }
 
         //Utility Methods
