@@ -13,7 +13,7 @@ namespace CatAndroidRenderer
     using System.Windows.Forms;
     using InternalEventAPIExtension;
 
-    [InternalEventAPIExtension.InternalEventAPIAttribute(InternalEventAPIExtension.InternalEventType.Renderer)]
+    [InternalEventAPIExtension.InternalEventAPIAttribute(InternalEventAPIExtension.InternalEventType.Render)]
     public class CatAndroidRenderer : IRenderer, IBase
     {
 

@@ -73,7 +73,7 @@ namespace InternalEventAPIExtension
         /// </Example>
         public void Configure(InternalEventType extType)
         {
-            // Initialize already turns away Unknown and returns false when no instance could be
+            // Initialize already turns away None and returns false when no instance could be
             // made, so the two checks below are backups.
             if (!Initialize(extType))
                 return;
@@ -81,7 +81,7 @@ namespace InternalEventAPIExtension
             if (_catExtensionBaseInterface == null)
                 return;
 
-            if (extType == InternalEventType.Unknown)
+            if (extType == InternalEventType.None)
                 return;
 
             _catExtensionBaseInterface.OnConfigure();
@@ -102,8 +102,8 @@ namespace InternalEventAPIExtension
         /// </Example>
         public bool Initialize(InternalEventType extType)
         {
-            // Unknown exits before any scan, and the plugin loaded earlier stays in place.
-            if (extType == InternalEventType.Unknown)
+            // None exits before any scan, and the plugin loaded earlier stays in place.
+            if (extType == InternalEventType.None)
                 return false;
 
             Type specificType = null;
@@ -143,7 +143,7 @@ namespace InternalEventAPIExtension
                     if (plugin != null)
                     {
                         // check the key
-                        byte[] expectedToken = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 }; // placeholder public key token
+                        byte[] expectedToken = { 0x15, 0x12, 0x4f, 0x19, 0x86, 0x31, 0xaa, 0x6c }; // token of InternalEventAPIExtension.snk
                         // An assembly is loaded into the process before its token is checked, so
                         // unsigned DLLs in the folder still get loaded.
                         if (PluginHelpers.CheckToken(plugin, expectedToken) == true)
@@ -238,7 +238,7 @@ namespace InternalEventAPIExtension
                     // Dispatch goes by the transaction's own type, not the type passed to
                     // Initialize. A mismatch, or a plugin missing the interface, is skipped
                     // without notice.
-                    if (transStorage.TransactType == InternalEventType.Unknown)
+                    if (transStorage.TransactType == InternalEventType.None)
                     {
                         return;
                     }
@@ -301,13 +301,13 @@ namespace InternalEventAPIExtension
                             // Each spell-check operation always runs Pre, Run and Post in that
                             // order on the same storage, so a later step sees what the earlier one
                             // changed.
-                            if (transStorage.TransactSubType == (int)SpellCheckMethodType.isCorrectSpelling)
+                            if (transStorage.TransactSubType == (int)SpellcheckerSubtaskType.IsCorrectSpelling)
                             {
                                 (_catExtensionBaseInterface as ISpellchecker).PreRunIsCorrectSpelling(ref transStorage);
                                 (_catExtensionBaseInterface as ISpellchecker).RunIsCorrectSpelling(ref transStorage);
                                 (_catExtensionBaseInterface as ISpellchecker).PostRunIsCorrectSpelling(ref transStorage);
                             }
-                            if (transStorage.TransactSubType == (int)SpellCheckMethodType.getSpellingSuggestions)
+                            if (transStorage.TransactSubType == (int)SpellcheckerSubtaskType.GetSpellingSuggestions)
                             {
                                 (_catExtensionBaseInterface as ISpellchecker).PreRunGetSpellSuggestions(ref transStorage);
                                 (_catExtensionBaseInterface as ISpellchecker).RunGetSpellSuggestions(ref transStorage);
@@ -319,7 +319,7 @@ namespace InternalEventAPIExtension
                     {
                         if (_catExtensionBaseInterface is IRenderer)
                         {
-                            if (transStorage.TransactSubType == (int)RenderTransactionSubType.GetRendering)
+                            if (transStorage.TransactSubType == (int)RenderSubtaskType.GetRender)
                                 (_catExtensionBaseInterface as IRenderer).GetRendering(ref transStorage);
                         }
                     }
@@ -341,7 +341,7 @@ namespace InternalEventAPIExtension
             {
                 if (_catExtensionBaseInterface != null)
                 {
-                    if (transStorage.TransactType == InternalEventType.Unknown)
+                    if (transStorage.TransactType == InternalEventType.None)
                     {
                         return;
                     }
@@ -391,7 +391,7 @@ namespace InternalEventAPIExtension
             {
                 if (_catExtensionBaseInterface != null)
                 {
-                    if (transStorage.TransactType == InternalEventType.Unknown)
+                    if (transStorage.TransactType == InternalEventType.None)
                     {
                         return;
                     }
@@ -545,7 +545,7 @@ namespace InternalEventAPIExtension
             {
                 if (_catExtensionBaseInterface != null)
                 {
-                    if (commandArray.TransactType == InternalEventType.Unknown)
+                    if (commandArray.TransactType == InternalEventType.None)
                     {
                         return;
                     }
@@ -576,7 +576,7 @@ namespace InternalEventAPIExtension
             {
                 if (_catExtensionBaseInterface != null)
                 {
-                    if (commandArray.TransactType == InternalEventType.Unknown)
+                    if (commandArray.TransactType == InternalEventType.None)
                     {
                         return;
                     }
@@ -607,7 +607,7 @@ namespace InternalEventAPIExtension
             {
                 if (_catExtensionBaseInterface != null)
                 {
-                    if (commandArray.TransactType == InternalEventType.Unknown)
+                    if (commandArray.TransactType == InternalEventType.None)
                     {
                         return;
                     }
@@ -638,7 +638,7 @@ namespace InternalEventAPIExtension
             {
                 if (_catExtensionBaseInterface != null)
                 {
-                    if (commandArray.TransactType == InternalEventType.Unknown)
+                    if (commandArray.TransactType == InternalEventType.None)
                     {
                         return;
                     }

@@ -59,6 +59,24 @@ namespace InternalEventAPIExtension
     };
 
     /// <summary>
+    /// The OnlineValidate2 counterpart of IValidation2. It derives from IBase only: the batch
+    /// calls test IValidation2 first.
+    /// </summary>
+    public interface IOnlineValidation2 : IBase
+    {
+        void OnPreProcess(ref InternalEventAPITransactionStorage transStorage);
+        void OnProcess(ref InternalEventAPITransactionStorage transStorage);
+        void OnPostProcess(ref InternalEventAPITransactionStorage transStorage);
+        void OnPreProcessBatch(ref InternalEventAPITransactionStorage[] transStorageArray);
+        void OnProcessBatch(ref InternalEventAPITransactionStorage[] transStorageArray);
+        void OnPostProcessBatch(ref InternalEventAPITransactionStorage[] transStorageArray);
+        void OnExecuteCommand(ref AlchemyInternalCommandArray commandArray);
+        void OnGetCommandNames(ref AlchemyInternalCommandArray commandArray);
+        void OnSetParentWindow(ref AlchemyInternalCommandArray commandArray);
+        void OnMenuAction(ref AlchemyInternalCommandArray commandArray);
+    };
+
+    /// <summary>
     /// The manager always calls each Pre/Run/Post trio in full and in order for one transaction.
     /// </summary>
     public interface ISpellchecker : IBase
