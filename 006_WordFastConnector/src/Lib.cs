@@ -83,7 +83,7 @@ namespace WordFastConnector
         }
     }
 
-    [TmConnectorAttribute(TmConnectorType.DataBase)]
+    [TmConnectorAttribute(TmConnectorType.GenericTm)]
     public class WordFastServer : ITmConnectorExtension, ITmConnectorBase
     {
         #region Private vars
@@ -451,9 +451,7 @@ namespace WordFastConnector
         {
             try
             {
-                ArrayList m_aTmNames = new ArrayList();
-                TalkToServer(50, "TMFileName", 5000);
-                GetReplyFromServer(0);
+                ArrayList m_aTmNames = GetTMNames();
                 try
                 {
                     transStorage.TmArray = m_aTmNames.ToArray(typeof(string)) as string[];
@@ -479,13 +477,16 @@ namespace WordFastConnector
             transStorage.TmCount = tmNames.Count;
         }
 
-        private ArrayList GetTMNames()
+        internal ArrayList GetTMNames()
         {
             ArrayList m_aTmNames = new ArrayList();
             try
             {
                 TalkToServer(50, "TMFileName", 5000);
-                GetReplyFromServer(0);
+                // The reply to command 50 is the TM's name; an empty reply names none.
+                string tmName = GetReplyFromServer(0);
+                if (tmName.Length > 0)
+                    m_aTmNames.Add(tmName);
             }
             catch (Exception)
             {

@@ -30,6 +30,8 @@ namespace Host
             storage.TargetLanguage = Arg(args, next + 1);
             if (!open)
             {
+                // The host hands the languages in the incoming string, target first (006 reads them so).
+                storage.ConnectionString = storage.TargetLanguage + ";" + storage.SourceLanguage;
                 Run(tm, ref storage, TmConnectorSubTaskType.CreateNewTMConnection);
                 Console.WriteLine("Connected: " + storage.Connected);
                 Console.WriteLine("ConnectionString: " + storage.ConnectionString);

@@ -228,6 +228,12 @@ namespace TmConnector.WorldServerServicesOn_dbserver {
         public string[] attributes;
     }
     
+    [System.Xml.Serialization.SoapTypeAttribute("TdWSTdTermHistory", "http://webservices.garsavel.com/data")]
+    public class TdWSTdTermHistory : WSObject {
+
+        public string[] attributes;
+    }
+    
     [System.Xml.Serialization.SoapTypeAttribute("DeploymentWSDeploymentManager", "http://webservices.garsavel.com/data")]
     public class DeploymentWSDeploymentManager : WSObject {
     }
