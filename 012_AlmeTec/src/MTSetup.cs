@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms.PropertyGridInternal;
 using QTrans.localhost;
-using Language = TmExtension.Language;
 
 namespace AlmeTec
 {

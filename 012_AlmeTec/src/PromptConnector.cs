@@ -16,7 +16,7 @@ using System.Globalization;
 
 namespace AlmeTec
 {
-    [TmConnectorAttribute(TmConnectorType.Extended)]
+    [TmConnectorAttribute(TmConnectorType.GenericMt)]
     public sealed class PromptConnector : ITmConnectorExtension, ITmConnectorBase
     {
         #region Fields (23)
