@@ -438,9 +438,9 @@ namespace TermManagerConnector
                 _TMServerName += "/TMGR/";
             }
 
-            connectionString += _TMServerName;
+            connectionString += _TMServerName.Substring(0, _TMServerName.Length - "/TMGR/".Length);
             connectionString += !string.IsNullOrEmpty(_TMServerPortNumber) ? ":" + _TMServerPortNumber : "";
-            connectionString += "rest/login?";
+            connectionString += "/TMGR/rest/login?";
             connectionString += "username=";
             connectionString += Uri.EscapeDataString(_userName ?? "");
             connectionString += "&password=";
@@ -470,9 +470,9 @@ namespace TermManagerConnector
                 _TMServerName += "/TMGR/";
             }
 
-            connectionString += _TMServerName;
+            connectionString += _TMServerName.Substring(0, _TMServerName.Length - "/TMGR/".Length);
             connectionString += !string.IsNullOrEmpty(_TMServerPortNumber) ? ":" + _TMServerPortNumber : "";
-            connectionString += "rest/userProjects?";
+            connectionString += "/TMGR/rest/userProjects?";
             connectionString += "userId=";
             connectionString += _accessToken;
             return DoHttpGet(connectionString);
@@ -492,9 +492,9 @@ namespace TermManagerConnector
                 _TMServerName += "/TMGR/";
             }
 
-            connectionString += _TMServerName;
+            connectionString += _TMServerName.Substring(0, _TMServerName.Length - "/TMGR/".Length);
             connectionString += !string.IsNullOrEmpty(_TMServerPortNumber) ? ":" + _TMServerPortNumber : "";
-            connectionString += "rest/export?";
+            connectionString += "/TMGR/rest/export?";
             connectionString += "projectTicket=";
             connectionString += _projectTicket;
             connectionString += "&generateStatistics=false";

@@ -123,9 +123,14 @@ namespace Enterprise.Tests
                     }
                     else if (!acted && form.Visible && form.GetType().Name == formType)
                     {
+                        // Acts outside the tick, so the timer keeps watching while a click opens a MessageBox.
                         acted = true;
-                        try { act(form); }
-                        catch (Exception e) { failure = failure ?? e.ToString(); form.Close(); }
+                        Form target = form;
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try { act(target); }
+                            catch (Exception e) { failure = failure ?? e.ToString(); target.Close(); }
+                        });
                     }
                 }
                 if (DateTime.Now > deadline)
