@@ -52,7 +52,7 @@ namespace WSConnector
     /// Exact and fuzzy match results are looked up on the server and stored in the
     /// appropriate Exact and Fuzzy arrays, from which TagEditor reads them afterwards.
     /// </summary>            
-    [TmConnectorAttribute(TmConnectorType.TranslationMemory)]
+    [TmConnectorAttribute(TmConnectorType.GenericTm)]
     public class PeltaLioServer : ITmConnectorExtension, ITmConnectorBase
     {
         string _serverName = "";
@@ -141,6 +141,7 @@ namespace WSConnector
                 IdiomConnectionDialog idcCreateNewTMConnection = new IdiomConnectionDialog();
 
                 // Set the source and target languages
+                SetTTKLanguages(transStorage.SourceLanguage + ";" + transStorage.TargetLanguage);
                 idcCreateNewTMConnection.SourceLang = _sourceLang;
                 idcCreateNewTMConnection.TargetLang = _targetLang;
                 try
@@ -174,10 +175,10 @@ namespace WSConnector
                 StringBuilder strConnect = new StringBuilder("GenericTM:PeltaLioServer://");
                 try
                 {
-                    // The fields are appended only when Connected is already true at this point;
-                    // otherwise the builder is emptied. An empty ConnectionString leaves Connected
-                    // unchanged at the end of the method.
-                    if (transStorage.Connected)
+                    // The fields are appended only when the dialog connected; otherwise the builder
+                    // is emptied. An empty ConnectionString leaves Connected unchanged at the end of
+                    // the method.
+                    if (idcCreateNewTMConnection.ConnectedSuccess)
                     {
                         strConnect.Append(_serverName);
                         strConnect.Append(";");
@@ -732,9 +733,8 @@ namespace WSConnector
         void ITmConnectorExtension.RunGetSingleFuzzyTranslation(ref TmConnectorTransactionStorage transStorage)
         {
             // TranslationNumber must be below the TranslationCount reported by the last
-            // RunGetFuzzyTranslationCount. That call also replaced _tmHits with the full,
-            // unfiltered fuzzy lookup result.
-            transStorage.SourceText = _tmHits[transStorage.TranslationNumber].getSource;
+            // RunGetFuzzyTranslationCount.
+            transStorage.SourceText = _aFuzzyTranslations[transStorage.TranslationNumber].SourceFuzzy;
             transStorage.TargetText = _aFuzzyTranslations[transStorage.TranslationNumber].Match;
             // Truncates the score toward zero, so a score of 85.9 is reported as 85.
             transStorage.PercentageMatch = (int)_aFuzzyTranslations[transStorage.TranslationNumber].PercentageMatch;

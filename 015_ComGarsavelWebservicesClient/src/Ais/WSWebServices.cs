@@ -497,7 +497,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
             try {
                 // The server's array result passes through adaptToNull before it is cast back to
                 // WSMimeType[].
-                return ((Com.Garsavel.Webservices.Client.Ais.WSMimeType[])(Com.Garsavel.Webservices.Client.Ais.WSObject.adaptToNull(webService.getTypes(this))));
+                return ((Com.Garsavel.Webservices.Client.Ais.WSMimeType[])(Com.Garsavel.Webservices.Client.WSObject.adaptToNull(webService.getTypes(this))));
             }
             finally {
                 // Returned in finally, so a failing call does not keep the proxy out of the shared
@@ -510,7 +510,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
             Com.Garsavel.Webservices.Client.Ais.WSMimeTypeManagerService webService = ((Com.Garsavel.Webservices.Client.Ais.WSMimeTypeManagerService)(getWebService(services, url)));
             try {
                 // Same adaptToNull pass as getTypes, applied to a single result.
-                return ((Com.Garsavel.Webservices.Client.Ais.WSMimeType)(Com.Garsavel.Webservices.Client.Ais.WSObject.adaptToNull(webService.getType(this, node))));
+                return ((Com.Garsavel.Webservices.Client.Ais.WSMimeType)(Com.Garsavel.Webservices.Client.WSObject.adaptToNull(webService.getType(this, node))));
             }
             finally {
                 returnWebService(services, webService);
@@ -520,7 +520,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
         public virtual WSMimeType getType(string path) {
             Com.Garsavel.Webservices.Client.Ais.WSMimeTypeManagerService webService = ((Com.Garsavel.Webservices.Client.Ais.WSMimeTypeManagerService)(getWebService(services, url)));
             try {
-                return ((Com.Garsavel.Webservices.Client.Ais.WSMimeType)(Com.Garsavel.Webservices.Client.Ais.WSObject.adaptToNull(webService.getType(this, path))));
+                return ((Com.Garsavel.Webservices.Client.Ais.WSMimeType)(Com.Garsavel.Webservices.Client.WSObject.adaptToNull(webService.getType(this, path))));
             }
             finally {
                 returnWebService(services, webService);

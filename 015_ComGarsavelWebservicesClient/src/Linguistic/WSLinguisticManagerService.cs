@@ -6,31 +6,11 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Client.Common;
 using Com.Garsavel.Webservices.Client.Tm;
-using Com.Garsavel.Webservices.Client.Fm;
 using Com.Garsavel.Webservices.Client.Workflow;
-using Com.Garsavel.Webservices.Client.Zip;
 using Com.Garsavel.Webservices.Client.Linkage;
-using Com.Garsavel.Webservices.Client.Config;
-using Com.Garsavel.Webservices.Client.Account;
-using Com.Garsavel.Webservices.Client.Dictionary;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.License;
-using Com.Garsavel.Webservices.Client.Parser;
-using Com.Garsavel.Webservices.Client.Productivity;
-using Com.Garsavel.Webservices.Client.Security;
-using Com.Garsavel.Webservices.Client.Report;
-using Com.Garsavel.Webservices.Client.Media;
-using Com.Garsavel.Webservices.Client.Trados;
-using Com.Arbortext.Em;
-using Com.Arbortext.Publish;
-using Com.Garsavel.Ws;
-using Com.Garsavel.Dita;
-using Com.Garsavel.Webservices.Client.Auth;
-using Com.Garsavel.Webservices.Client.Translation;
-using Com.Garsavel.Webservices.Client.JavaObjects;
-using Com.Garsavel.Webservices.Client.Timezone;
 namespace Com.Garsavel.Webservices.Client.Linguistic {
 
 /// <summary>

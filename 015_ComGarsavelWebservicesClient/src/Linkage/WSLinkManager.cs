@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
-using WSObject = Com.Garsavel.Webservices.WSObject;
-using static Com.Garsavel.Webservices.WSObject;
+using WSObject = Com.Garsavel.Webservices.Client.WSObject;
+using static Com.Garsavel.Webservices.Client.WSObject;
 using WSNode = Com.Garsavel.Webservices.Client.Ais.WSNode;
 namespace Com.Garsavel.Webservices.Client.Linkage {
 	

@@ -1,7 +1,6 @@
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Com.Garsavel.Webservices.Client.BatchInfo;
 
 namespace Com.Garsavel.Webservices.Client.Notification
 {

@@ -10,7 +10,6 @@ using System.Web.Services;
 namespace Com.Garsavel.Webservices.Client.Workflow{
   
     using Com.Garsavel.Webservices.Client.Ais;
-    using Com.Garsavel.Webservices.Client.Core;
     using Com.Garsavel.Webservices.Client.Costmodel;
     using Com.Garsavel.Webservices.Client.Td;
     using Com.Garsavel.Webservices.Client.User;
