@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Enterprise.Tests;
 using TmConnector;
@@ -51,42 +49,15 @@ namespace AlmeTec.Tests
             {
                 TmConnectorTransactionStorage storage = Pair("English (United States)", "German");
                 List<string> messages = new List<string>();
-                // Connect shows the connector's own "Connection successful" box: Dialogs.Drive fails on any
-                // MessageBox, so this test answers the dialog with a timer of its own. The buttons are
-                // clicked from the message loop, so the timer can close the box that Connect opens.
-                bool acted = false;
-                DateTime deadline = DateTime.Now.AddSeconds(30);
-                Timer timer = new Timer();
-                timer.Interval = 200;
-                timer.Tick += delegate
+                // Connect shows the connector's own "Connection successful" box: Drive keeps its text.
+                Dialogs.Drive(() => storage = Run(storage, TmConnectorSubTaskType.CreateNewTMConnection), "MTSetup", form =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            messages.Add(text == null ? form.Text : (string)text.GetValue(form));
-                            form.Close();
-                        }
-                        else if (DateTime.Now > deadline)
-                            form.Close();
-                        else if (!acted && form.Visible && form.GetType().Name == "MTSetup")
-                        {
-                            acted = true;
-                            Dialogs.Find<TextBox>(form, "_soldeVioServerURLBox").Text = server.Url;
-                            Dialogs.Find<TextBox>(form, "_soldeVioUsernameBox").Text = "user";
-                            Dialogs.Find<TextBox>(form, "_soldeVioPasswordBox").Text = "secret";
-                            form.BeginInvoke(new Action(() =>
-                            {
-                                Dialogs.Find<Button>(form, "connectButton").PerformClick();
-                                Dialogs.Find<Button>(form, "okButton").PerformClick();
-                            }));
-                        }
-                    }
-                };
-                timer.Start();
-                try { storage = Run(storage, TmConnectorSubTaskType.CreateNewTMConnection); }
-                finally { timer.Dispose(); }
+                    Dialogs.Find<TextBox>(form, "_soldeVioServerURLBox").Text = server.Url;
+                    Dialogs.Find<TextBox>(form, "_soldeVioUsernameBox").Text = "user";
+                    Dialogs.Find<TextBox>(form, "_soldeVioPasswordBox").Text = "secret";
+                    Dialogs.Find<Button>(form, "connectButton").PerformClick();
+                    Dialogs.Find<Button>(form, "okButton").PerformClick();
+                }, messages: messages);
 
                 Assert.Equal(new[] { "Connection successful" }, messages);
                 Assert.True(storage.Connected);

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Enterprise.Tests;
 using Xunit;
@@ -53,21 +52,7 @@ namespace InternalEventAPIExtension.Tests
             storage.TransactType = InternalEventType.Render;
             storage.TransactSubType = (int)RenderSubtaskType.GetRender;
             storage.FileName = fileName;
-            string failure = null;
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    failure = "a MessageBox opened: " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
-                    form.Close();
-                }
-            };
-            timer.Start();
-            try { internalEvent.Process(ref storage); }
-            finally { timer.Stop(); timer.Dispose(); }
-            Assert.True(failure == null, failure);
+            Dialogs.Drive(() => internalEvent.Process(ref storage), null, null);
             return storage;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Enterprise.Tests;
@@ -47,26 +46,6 @@ namespace MachineTranslate.Tests
             return storage;
         }
 
-        /// <summary>Runs the job; a form that opens (the settings dialog) is closed and fails the test.</summary>
-        static void WithoutDialog(Action job)
-        {
-            string opened = null;
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    opened = opened ?? form.GetType().Name;
-                    form.Close();
-                }
-            };
-            timer.Start();
-            try { job(); }
-            finally { timer.Dispose(); }
-            Assert.Null(opened);
-        }
-
         [Fact]
         public void TranslatesThroughStoredProxySettings()
         {
@@ -79,11 +58,11 @@ namespace MachineTranslate.Tests
                 key.SetValue("FirstRun", false);
             }
             GenericMtTransactionStorage first = Segment("English (United States)", "German", "Hello world");
-            WithoutDialog(() => _mt.Process(ref first));
+            Dialogs.Drive(() => _mt.Process(ref first), null, null);
             Assert.Equal("[de] Hello world", first.MachineTranslation);
 
             GenericMtTransactionStorage second = Segment("French", "Chinese (Simplified)", "Ça va & <bien>_?");
-            WithoutDialog(() => _mt.Process(ref second));
+            Dialogs.Drive(() => _mt.Process(ref second), null, null);
             Assert.Equal("[zh-CN] Ça va  <bien>?", second.MachineTranslation);
         }
 

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -100,12 +102,13 @@ namespace Enterprise.Tests
 
     /// <summary>
     /// Drives dialogs under Xvfb: while the job runs on this thread, a timer watches the open forms.
-    /// The first visible form of the given type gets the action once; a MessageBox fails the test; past
-    /// the time limit every open form is closed and the test fails.
+    /// The first visible form of the given type gets the action once; a MessageBox fails the test, or, given
+    /// a messages list, is closed and its text kept there; past the time limit every open form is closed and
+    /// the test fails. With no form type, no dialog is expected: a modal form that opens fails the test.
     /// </summary>
     public static class Dialogs
     {
-        public static void Drive(Action job, string formType, Action<Form> act, int seconds = 30)
+        public static void Drive(Action job, string formType, Action<Form> act, int seconds = 30, List<string> messages = null)
         {
             string failure = null;
             bool acted = false;
@@ -116,9 +119,16 @@ namespace Enterprise.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form.GetType().Name == "MessageBoxForm")
+                    if (form.GetType().Name == "MessageBoxForm" && messages != null)
                     {
-                        failure = failure ?? "a MessageBox opened: " + form.Text + " " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
+                        // mono keeps the box's text in a private field.
+                        object text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
+                        messages.Add((string)text ?? form.Text);
+                        form.Close();
+                    }
+                    else if (form.GetType().Name == "MessageBoxForm" || (formType == null && form.Modal))
+                    {
+                        failure = failure ?? "a " + form.GetType().Name + " opened: " + form.Text + " " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
                         form.Close();
                     }
                     else if (!acted && form.Visible && form.GetType().Name == formType)
@@ -143,7 +153,7 @@ namespace Enterprise.Tests
             try { job(); }
             finally { timer.Stop(); timer.Dispose(); }
             Assert.True(failure == null, failure);
-            Assert.True(acted, formType + " never opened");
+            Assert.True(acted || formType == null, formType + " never opened");
         }
 
         /// <summary>The control of the given name anywhere on the form.</summary>

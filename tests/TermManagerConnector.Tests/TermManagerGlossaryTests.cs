@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Enterprise.Tests;
 using GlossaryExtension;
@@ -56,26 +55,15 @@ namespace TermManagerConnector.Tests
         GenericGlossaryTransactionStorage NewConnection(string password, Action<Form, ComboBox> then)
         {
             GenericGlossaryTransactionStorage storage = default(GenericGlossaryTransactionStorage);
-            Exception failure = null;
             Dialogs.Drive(() => storage = Run(GenericGlossarySubTaskType.CreateNewGlossaryConnection, ""), "TermManagerConnectDlg", form =>
             {
                 Dialogs.Find<TextBox>(form, "_tmServerBox").Text = "127.0.0.1";
                 Dialogs.Find<TextBox>(form, "_tmServerPortBox").Text = _server.Port.ToString();
                 Dialogs.Find<TextBox>(form, "_usernameBox").Text = "alice";
                 Dialogs.Find<TextBox>(form, "_passwordBox").Text = password;
-                // Clicked from the message loop, not from Drive's timer, so that the timer can still
-                // close (and fail on) a MessageBox the connector opens.
-                form.BeginInvoke(new Action(() =>
-                {
-                    try
-                    {
-                        Dialogs.Find<Button>(form, "_TestConnection").PerformClick();
-                        then(form, Dialogs.Find<ComboBox>(form, "_projectNameComboBox"));
-                    }
-                    catch (Exception e) { failure = e; form.Close(); }
-                }));
+                Dialogs.Find<Button>(form, "_TestConnection").PerformClick();
+                then(form, Dialogs.Find<ComboBox>(form, "_projectNameComboBox"));
             });
-            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
             return storage;
         }
 

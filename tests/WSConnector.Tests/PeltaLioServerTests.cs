@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Enterprise.Tests;
 using TmConnector;
@@ -98,44 +97,18 @@ namespace WSConnector.Tests
         [Fact]
         public void WrongPasswordLeavesTheDialogDisconnected()
         {
-            // The connector shows the server's fault in a MessageBox, which Dialogs.Drive fails on:
-            // this test closes it from a timer of its own and keeps its text.
+            // The connector shows the server's fault in a MessageBox: Drive keeps its text.
             TmConnectorTransactionStorage storage = new TmConnectorTransactionStorage();
             List<string> messages = new List<string>();
             string title = null;
             int listed = -1;
-            bool acted = false;
-            DateTime deadline = DateTime.Now.AddSeconds(30);
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
+            Dialogs.Drive(() => storage = Run(storage, TmConnectorSubTaskType.CreateNewTMConnection), "IdiomConnectionDialog", form =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        messages.Add(text == null ? form.Text : (string)text.GetValue(form));
-                        form.Close();
-                    }
-                    else if (!acted && form.Visible && form.GetType().Name == "IdiomConnectionDialog")
-                    {
-                        acted = true;
-                        // Outside this tick, which mono does not run again while it is busy.
-                        form.BeginInvoke((Action)delegate
-                        {
-                            Login(form, _server.Url, "wrong").PerformClick();
-                            title = form.Text;
-                            listed = Dialogs.Find<ComboBox>(form, "_tmComboBox").Items.Count;
-                            Dialogs.Find<Button>(form, "Cancelbutton").PerformClick();
-                        });
-                    }
-                    else if (DateTime.Now > deadline) form.Close();
-                }
-            };
-            timer.Start();
-            try { storage = Run(storage, TmConnectorSubTaskType.CreateNewTMConnection); }
-            finally { timer.Dispose(); }
+                Login(form, _server.Url, "wrong").PerformClick();
+                title = form.Text;
+                listed = Dialogs.Find<ComboBox>(form, "_tmComboBox").Items.Count;
+                Dialogs.Find<Button>(form, "Cancelbutton").PerformClick();
+            }, messages: messages);
 
             Assert.Contains("login failed", Assert.Single(messages));
             Assert.Equal("Connect failed", title);
