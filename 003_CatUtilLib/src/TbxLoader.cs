@@ -338,8 +338,9 @@ namespace CatUtilLib
         }
 
         /// <summary>
-        /// termIndex is not range checked, so an index at or beyond GetPairsCount throws
-        /// IndexOutOfRangeException. Columns with no term come back null.
+        /// termIndex is not range checked: a row past GetPairsCount comes back with every column null,
+        /// and an index past the allocated rows throws IndexOutOfRangeException. Columns with no term
+        /// come back null.
         /// </summary>
         public bool GetTbxTerms(int termIndex, ref string[] transTermList)
         {

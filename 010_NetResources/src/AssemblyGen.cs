@@ -47,9 +47,9 @@ namespace CatEditor
 
 		/// <summary>
 		/// The same entries into a .resx file, each with its comment, and the metadata entries:
-		/// metadata i belongs to data entry i and is named "key.Metadata" (a reader that keys both
-		/// kinds by name, as mono's does, would otherwise lose the data entry). keysList and metaList
-		/// receive the names written.
+		/// metadata i belongs to data entry i and, when not empty, is named "key.Metadata" (a reader
+		/// that keys both kinds by name, as mono's does, would otherwise lose the data entry). keysList
+		/// and metaList receive the names written.
 		/// </summary>
 		public static void GenerateResXFile(string resxPath, string[] keys, string[] values, string[] types, string[] metadatas, string[] comments, SortedList images, ref int failureCode, ref ArrayList keysList, ref ArrayList metaList)
 		{
@@ -72,6 +72,8 @@ namespace CatEditor
 				}
 				for(int i = 0; i < metadatas.Length && i < keys.Length; i++)
 				{
+					// Don't pollute the assembly with empty string entries
+					if(String.IsNullOrEmpty(metadatas[i])) continue;
 					writer.AddMetadata(keys[i] + ".Metadata", metadatas[i]);
 					metaList.Add(keys[i] + ".Metadata");
 				}

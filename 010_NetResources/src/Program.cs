@@ -213,12 +213,8 @@ namespace NetResources
 						// Zero terminated strings are used for managed string resources possessing embedded UNICODE characters
 						reader.ReadToNextSibling("metadata");
 						string metadata = reader.ReadString();
-						// Empty metadata is dropped, so metadatas can hold fewer items than keys.
-						if(!String.IsNullOrEmpty(metadata))
-						{
-							// Don't pollute the assembly with empty string entries
-							metadatas.Add(metadata);
-						}
+						// One item per key, empty when the entry has none (those are not written).
+						metadatas.Add(metadata);
 					}
 					reader.ReadToFollowing("data");
 				}

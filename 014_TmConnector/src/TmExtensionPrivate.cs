@@ -97,10 +97,9 @@ namespace TmConnector
         [STAThread]
         public void Configure(TmConnectorType extType)
         {
-            // An empty name never matches a type name, so the selection dialog is not shown here
-            // (it shows only for null). With several candidates and an empty name, pickMe stays
-            // empty and the choice is taken from ConnectorSelection without the dialog.
-            string connectorClassName = "";
+            // No class name: with several candidates the selection dialog is shown and the
+            // picked connector is configured.
+            string connectorClassName = null;
             
             if (!this.Initialize(extType, connectorClassName))
             {

@@ -22,7 +22,7 @@ namespace Host
                 return 3;
             }
             bool open = args[0] == "open";
-            // The host writes these fields, which have no setter (DESIGN.md); the folder ends with a separator.
+            // The host writes these fields, which have no setter; the folder ends with a separator.
             object storage = new GenericGlossaryTransactionStorage();
             SetHostField(storage, "_transactType", GlossaryExtensionType.GenericGlossary);
             SetHostField(storage, "_transactSubType", (int)(open ? GenericGlossarySubTaskType.CreateConnectionContext : GenericGlossarySubTaskType.CreateNewGlossaryConnection));

@@ -19,7 +19,7 @@ namespace Host
                 Console.WriteLine("No MT plug-in found in " + PluginHelpers.GetPluginDirectory());
                 return 3;
             }
-            // The host writes these fields of the COM record; they have no setters (DESIGN.md).
+            // The host writes these fields of the COM record; they have no setters.
             object record = new GenericMtTransactionStorage();
             SetHostField(record, "_transactType", MtExtensionType.GenericMt);
             SetHostField(record, "_transactSubType", (int)GenericMtSubTaskType.GetMtHit);
@@ -27,7 +27,7 @@ namespace Host
             SetHostField(record, "_TargetLanguage", args[1]);
             SetHostField(record, "_SearchString", args[2]);
             GenericMtTransactionStorage storage = (GenericMtTransactionStorage)record;
-            storage.RegistryRoot = Arg(args, 3) ?? @"Software\Fabrikam Lingua\Catalyst 10.0";
+            storage.RegistryRoot = Arg(args, 3) ?? RegistryRoot;
             mt.Process(ref storage);
             Console.WriteLine("MachineTranslation: " + storage.MachineTranslation);
             return storage.MachineTranslation == null ? 4 : 0;

@@ -43,13 +43,16 @@ namespace Host
             }
         }
 
+        /// <summary>The host's registry root (HKCU), handed to the plug-ins that keep settings there.</summary>
+        const string RegistryRoot = @"Software\Fabrikam Lingua\Catalyst 10.0";
+
         static string Arg(string[] args, int index)
         {
             return index < args.Length ? args[index] : null;
         }
 
         /// <summary>
-        /// Sets a field of a host-written record that has no setter, as the host does (DESIGN.md).
+        /// Sets a field of a host-written record that has no setter, as the host does.
         /// </summary>
         static void SetHostField(object record, string field, object value)
         {

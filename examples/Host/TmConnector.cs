@@ -23,6 +23,7 @@ namespace Host
             }
             TmConnectorTransactionStorage storage = new TmConnectorTransactionStorage();
             storage.TransactType = TmConnectorType.GenericTm;
+            storage.RegistryRoot = RegistryRoot;
             bool open = args[1] == "open";
             int next = open ? 5 : 2;
             string search = open ? Arg(args, 3) : null;

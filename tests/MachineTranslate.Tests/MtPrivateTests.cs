@@ -33,7 +33,7 @@ namespace MachineTranslate.Tests
             _public.Dispose();
         }
 
-        /// <summary>A GetMtHit record; the host writes these fields, which have no setters (DESIGN.md).</summary>
+        /// <summary>A GetMtHit record; the host writes these fields, which have no setters.</summary>
         GenericMtTransactionStorage Segment(string source, string target, string text)
         {
             object record = new GenericMtTransactionStorage();

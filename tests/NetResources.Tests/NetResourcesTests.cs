@@ -41,9 +41,9 @@ namespace NetResources.Tests
         {
             string path = Path.Combine(_dir, name);
             File.WriteAllText(path, "<list>\n" +
-                "<data><key>Greeting</key><value>Hello</value><type>System.String</type><comment>shown first</comment>" + metadata + "</data>\n" +
+                "<data><key>Greeting</key><value>Hello</value><type>System.String</type><comment>shown first</comment></data>\n" +
                 "<imagedata><key>extra.bin</key></imagedata>\n" +
-                "<data><key>Count</key><value>42</value><type>System.Int32</type><comment></comment></data>\n" +
+                "<data><key>Count</key><value>42</value><type>System.Int32</type><comment></comment>" + metadata + "</data>\n" +
                 "<data><key>logo.png</key><value></value><type></type><comment></comment></data>\n" +
                 "</list>\n");
             return path;
@@ -81,7 +81,9 @@ namespace NetResources.Tests
             // Mono's ResXResourceReader drops comments and lists metadata as data: read both from the XML.
             XElement root = XDocument.Load(resx).Root;
             Assert.Equal("shown first", root.Elements("data").Single(d => (string)d.Attribute("name") == "Greeting").Element("comment").Value);
-            Assert.Equal("zero terminated", root.Elements("metadata").Single(d => (string)d.Attribute("name") == "Greeting.Metadata").Element("value").Value);
+            // Only the later entry has metadata, and it is named after that entry.
+            Assert.Equal("Count.Metadata", (string)root.Elements("metadata").Single().Attribute("name"));
+            Assert.Equal("zero terminated", root.Elements("metadata").Single().Element("value").Value);
         }
 
         [Fact]

@@ -36,7 +36,7 @@ namespace TermManagerConnector.Tests
             _public.Dispose();
         }
 
-        /// <summary>A transaction as the host writes it (its fields have no setter, DESIGN.md).</summary>
+        /// <summary>A transaction as the host writes it (its fields have no setter).</summary>
         GenericGlossaryTransactionStorage Run(GenericGlossarySubTaskType subtask, string connectionString)
         {
             GlossaryPrivate glossary = new GlossaryPrivate();

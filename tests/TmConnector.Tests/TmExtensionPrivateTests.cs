@@ -23,7 +23,10 @@ namespace TmConnector.Tests
 
         public void Dispose() { _public.Dispose(); }
 
-        /// <summary>A connector whose every Run* method writes its own name into ErrorMsg.</summary>
+        /// <summary>
+        /// A connector whose every Run* method writes its own name into ErrorMsg, and whose Configure
+        /// writes its class name into the CONFIGURED variable.
+        /// </summary>
         string Connector(string className, string title, TmConnectorType kind)
         {
             string runs = string.Concat(typeof(ITmConnectorExtension).GetMethods().Select(m =>
@@ -32,7 +35,7 @@ namespace TmConnector.Tests
                 "[assembly: System.Reflection.AssemblyTitle(\"" + title + "\")]\n" +
                 "[assembly: System.Reflection.AssemblyDescription(\"test connector\")]\n" +
                 "namespace TestConnectors {\n[TmConnectorAttribute(TmConnectorType." + kind + ")]\n" +
-                "public class " + className + " : ITmConnectorExtension, ITmConnectorBase {\npublic void Configure() {}\n" + runs + "}\n}\n";
+                "public class " + className + " : ITmConnectorExtension, ITmConnectorBase {\npublic void Configure() { System.Environment.SetEnvironmentVariable(\"CONFIGURED\", GetType().Name); }\n" + runs + "}\n}\n";
             string dll = Path.Combine(_public.Root, className + ".dll");
             CompilerParameters options = new CompilerParameters(new[] { typeof(ITmConnectorBase).Assembly.Location }, dll);
             // The picker lists a connector only with its <namespace>.Connector.bmp.
@@ -97,6 +100,23 @@ namespace TmConnector.Tests
 
             Assert.True(initialized);
             Assert.Equal("GammaTranslator", Run(tm, TmConnectorType.GenericTm, 1).ConnectorClassName);
+        }
+
+        [Fact]
+        public void ConfigureOpensPickerAndConfiguresThePickedConnector()
+        {
+            _public.PluginFolder(Folder, Connector("AlphaConnector", "Alpha", TmConnectorType.GenericTm),
+                Connector("BetaConnector", "Beta", TmConnectorType.GenericTm));
+            Environment.SetEnvironmentVariable("CONFIGURED", null);
+
+            Dialogs.Drive(() => new TmExtensionPrivate().Configure(TmConnectorType.GenericTm), "TmSelect", form =>
+            {
+                ListView tmList = Dialogs.Find<ListView>(form, "tmListBox");
+                tmList.Items.Cast<ListViewItem>().Single(i => i.Text == "Beta - test connector").Selected = true;
+                Dialogs.Find<Button>(form, "okButton").PerformClick();
+            });
+
+            Assert.Equal("BetaConnector", Environment.GetEnvironmentVariable("CONFIGURED"));
         }
     }
 }
