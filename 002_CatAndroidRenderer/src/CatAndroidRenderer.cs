@@ -256,7 +256,7 @@ namespace CatAndroidRenderer
                     //Hide busy cursor
                     if (!hasForm)
                     {
-                        this.info.Close();
+                        this.info.Hide();
                     }
 
                     //Kill processes that are not needed
@@ -302,8 +302,9 @@ namespace CatAndroidRenderer
             }
             catch
             {
-                // Close is also called when the busy window was never shown.
-                info.Close();
+                // Hide is also called when the busy window was never shown.
+                info.Hide();
+                transStorage.FileName = "";
                 System.Windows.Forms.MessageBox.Show("An error occurred rendering this file - please try again.");
             }
         }   

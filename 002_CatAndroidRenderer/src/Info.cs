@@ -5,7 +5,7 @@ namespace CatAndroidRenderer
 
     /// <summary>
     /// The small busy window shown while the render app runs. The renderer creates it once and
-    /// shows and closes it on every render, so closing only hides it.
+    /// shows and hides it on every render; closing it from its title bar only hides it.
     /// </summary>
     public class Info : Form
     {
