@@ -22,6 +22,7 @@ namespace CatUtilLib
         protected int _imageCount;
 
         private ProgressForm _ProgressForm;
+        private volatile IntPtr _progressHandle;
 
         public ThumbnailsInterface()
         {
@@ -53,9 +54,9 @@ namespace CatUtilLib
             {
                 return false; ;
             }
-            if (_ProgressForm != null)
+            if (_progressHandle != IntPtr.Zero)
             {
-                progressHandle = _ProgressForm.Handle;
+                progressHandle = _progressHandle;
                 return true;
             }
             return false;
@@ -97,6 +98,7 @@ namespace CatUtilLib
             {
                 _ProgressForm = new ProgressForm();
                 _ProgressForm.SetupProgressbar(2000);
+                _progressHandle = _ProgressForm.Handle;
                 _ProgressForm.ShowDialog();
             }
             catch
