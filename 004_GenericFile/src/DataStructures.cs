@@ -436,8 +436,8 @@ namespace GenericFile
         /// </summary>
         public override Int32 GetHashCode()
         {
-            // Throws NullReferenceException when SourceText has not been set.
-            return _SourceText.ToLower().GetHashCode();
+            // A SourceText that has not been set hashes as zero.
+            return _SourceText == null ? 0 : _SourceText.ToLower().GetHashCode();
         }
     }
 }
