@@ -82,9 +82,12 @@ namespace GenericFile
             Assembly plugin = GetCorrectPlugin(transStorage.TransactType, transStorage.ResourceType, out extType);
             if (plugin != null)
             {
-                // If nothing is found, the plugin loaded earlier stays in place and Initialize
-                // still returns true.
+                // A newly found plugin replaces the one loaded earlier.
                 _genericFileExtensionBaseInterface = CreateExtensionObject(plugin, extType);
+            }
+            else
+            {
+                _genericFileExtensionBaseInterface = null;
             }
             if (_genericFileExtensionBaseInterface != null)
             {
@@ -121,9 +124,8 @@ namespace GenericFile
 
             for (int i = 0; i < assemblyData.GetLength(0); i++)
             {
-                // Throws when a config row has no Type, or when resourceType is null; the outer
-                // try does not cover this loop.
-                if (assemblyData[i, 1].CompareTo(resourceType) == 0)
+                // Rows without a Type are skipped; the outer try does not cover this loop.
+                if (assemblyData[i, 1] != null && assemblyData[i, 1].CompareTo(resourceType) == 0)
                 {
                     // The first matching row wins.
                     assemblyFilename = assemblyData[i, 0];
@@ -143,8 +145,8 @@ namespace GenericFile
                     foreach (string plugin in pluginFiles)
                     {
                         // A substring test on the full path: with no match, assemblyFilename stays
-                        // "" and every DLL passes, and a short name can match a longer file name.
-                        if (plugin.Contains(assemblyFilename))
+                        // "" and no DLL passes, and a short name can match a longer file name.
+                        if (assemblyFilename.Length > 0 && plugin.Contains(assemblyFilename))
                         {
                             Assembly assembly = LoadPlugin(plugin);
                             if (assembly != null)

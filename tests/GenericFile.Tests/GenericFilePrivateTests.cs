@@ -87,14 +87,17 @@ namespace GenericFile.Tests
         }
 
         [Fact]
-        public void PluginsXmlChoosesTheDllAndAnUnlistedTypeTakesAnyMatchingDll()
+        public void PluginsXmlChoosesTheDllAndAnUnlistedTypeLoadsNone()
         {
             PluginsXml("Missing.dll", "txt");
             GenericFileTransactionStorage storage = Storage(GenericFileExtensionType.GenericFileTask, "txt");
             Assert.False(new GenericFilePrivate().Initialize(ref storage));
 
+            PluginsXml("PlainText.dll", "txt");
+            GenericFilePrivate generic = new GenericFilePrivate();
+            Assert.True(generic.Initialize(ref storage));
             storage.ResourceType = "csv";
-            Assert.True(new GenericFilePrivate().Initialize(ref storage));
+            Assert.False(generic.Initialize(ref storage));
 
             storage.TransactType = GenericFileExtensionType.None;
             Assert.False(new GenericFilePrivate().Initialize(ref storage));
