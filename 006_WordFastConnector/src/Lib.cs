@@ -376,11 +376,14 @@ namespace WordFastConnector
                 // An exception leaves ErrCode 0, so the status is polled again below.
                 cmd.ErrCode = 0;
             }
-            // ErrCode 0 is treated as "still pending". The loop has no limit and only ends when
-            // the relay reports a non-zero code.
+            // ErrCode 0 is treated as "still pending". The loop ends when the relay reports a
+            // non-zero code or, after a wait that brings none, the user chooses to stop waiting.
             while (cmd.ErrCode == 0)
             {
                 cmd = WaitStatus(22, 5000);
+                if (cmd.ErrCode == 0 && MessageBox.Show("Timeout waiting for server, keep waiting?", "Server Timeout",
+                    MessageBoxButtons.OKCancel) != DialogResult.OK)
+                    break;
             }
 
             // Only ErrCode 1 counts as connected; every other non-zero code means failure.
@@ -423,10 +426,16 @@ namespace WordFastConnector
                 {
                     string connStr = userName + ":" + userPassword + "@" + wfURL + ":" + portNumber;
                     WFCommand cmd = TalkToServer(22, connStr, 5000);
-                    // The credentialed path polls until the status is non-zero. The anonymous path
-                    // below judges the first status only, so a pending 0 there returns false.
+                    // The credentialed path polls while the status is zero and, after each wait, the
+                    // user chooses to keep waiting. The anonymous path below judges the first status
+                    // only, so a pending 0 there returns false.
                     while (cmd.ErrCode == 0)
+                    {
                         cmd = WaitStatus(22, 5000);
+                        if (cmd.ErrCode == 0 && MessageBox.Show("Timeout waiting for server, keep waiting?", "Server Timeout",
+                            MessageBoxButtons.OKCancel) != DialogResult.OK)
+                            break;
+                    }
 
                     if (cmd.ErrCode != 1)
                         return false;
