@@ -8,7 +8,7 @@ Usage: python3 translate_page.py <port>
 import html
 import sys
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
-from urllib.parse import unquote, urlsplit
+from urllib.parse import parse_qsl, urlsplit
 
 MARKER = "onmouseout=\"this.style.backgroundColor='#fff'\">"
 
@@ -18,9 +18,7 @@ class Handler(BaseHTTPRequestHandler):
         url = urlsplit(self.path)
         body = "<html><body>translation page stand-in</body></html>"
         if url.path == "/translate_t":
-            # The plug-ins put the text into the query unencoded, so split by hand, not as a form.
-            query = unquote(url.query)
-            args = dict(part.split("=", 1) for part in query.split("&") if "=" in part)
+            args = dict(parse_qsl(url.query))
             target = args.get("langpair", "").split("|")[-1]
             result = "[%s] %s" % (target, args.get("text", ""))
             # The scrapers read from the marker up to "</span" and drop the page's last 48 characters.

@@ -58,6 +58,11 @@ namespace MachineTranslate.Tests
             Run(ref storage, TmConnectorSubTaskType.GetSingleTranslation);
             Assert.Equal("It's done", storage.SourceText);
             Assert.Equal("[zh-TW] It's done", storage.TargetText);
+
+            storage.SearchString = "C# + 50%";
+            Run(ref storage, TmConnectorSubTaskType.GetTranslationCount);
+            Run(ref storage, TmConnectorSubTaskType.GetSingleTranslation);
+            Assert.Equal("[zh-TW] C# + 50%", storage.TargetText);
         }
 
         [Fact]

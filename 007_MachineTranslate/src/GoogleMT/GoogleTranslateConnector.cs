@@ -199,7 +199,14 @@ namespace GoogleMT
             }
 
             // Assuming we haven't hit any exceptions.
-            transStorage.Connected = TestConnection(this._ProxySettings, this._ProxyServer, this._PortNumber);
+            try
+            {
+                transStorage.Connected = TestConnection(this._ProxySettings, this._ProxyServer, this._PortNumber);
+            }
+            catch (WebException)
+            {
+                transStorage.Connected = false;
+            }
 
             // The pair is rebuilt for every context and read by both request builders. An empty
             // pair means a language was not recognised or both were the same, and ErrorMsg then
@@ -262,6 +269,11 @@ namespace GoogleMT
 
                 // The code page names the encoding of the reader below. An unknown name makes
                 // GetEncoding throw ArgumentException, and the count is then left unset.
+                if (headerData[0] == null || headerData[0].IndexOf('=') < 0)
+                {
+                    objResponse.Close();
+                    return;
+                }
                 cod = ParseCodePage(headerData[0]);
                 objStream = objResponse.GetResponseStream();
             }
@@ -364,6 +376,12 @@ namespace GoogleMT
                     }
                 }
 
+                // A missing charset ends the call like in RunGetTranslationCount, with the response closed.
+                if (headerData[0] == null || headerData[0].IndexOf('=') < 0)
+                {
+                    objResponse.Close();
+                    return;
+                }
                 cod = ParseCodePage(headerData[0]);
 
                 objStream = objResponse.GetResponseStream();
@@ -604,7 +622,7 @@ namespace GoogleMT
                 // Form the string to use as the fenvotor url
                 try
                 {
-                    URLString = String.Format(CultureInfo.InvariantCulture, "{0}://{1}{2}{3}{4}{5}{6}{7}{8}", "http", "www.google.com", "/translate_t?hl=en&", "ie=UTF8&", "text=", sourceText, "&", "langpair=", this._SelectedLangPair);
+                    URLString = String.Format(CultureInfo.InvariantCulture, "{0}://{1}{2}{3}{4}{5}{6}{7}{8}", "http", "www.google.com", "/translate_t?hl=en&", "ie=UTF8&", "text=", Uri.EscapeDataString(sourceText), "&", "langpair=", this._SelectedLangPair);
                 }
                 catch (FormatException)
                 {
@@ -684,7 +702,7 @@ namespace GoogleMT
                     /*  {2} */ "/translate_t?hl=en&",
                     /*  {3} */ "ie=UTF8&",
                     /*  {4} */ "text=",
-                    /*  {5} */ sourceText,
+                    /*  {5} */ Uri.EscapeDataString(sourceText),
                     /*  {6} */ "&",
                     /*  {7} */ "langpair=",
                     /*  {8} */ this._SelectedLangPair);
