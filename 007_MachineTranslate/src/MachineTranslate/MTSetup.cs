@@ -471,7 +471,7 @@ namespace MachineTranslate
 
             try
             {
-                Request.GetResponse();
+                Request.GetResponse().Close();
                 return true;
             }
             catch (WebException)
