@@ -64,6 +64,10 @@ namespace MachineTranslate.Tests
             GenericMtTransactionStorage second = Segment("French", "Chinese (Simplified)", "Ça va & <bien>_?");
             Dialogs.Drive(() => _mt.Process(ref second), null, null);
             Assert.Equal("[zh-CN] Ça va  <bien>?", second.MachineTranslation);
+
+            GenericMtTransactionStorage third = Segment("English", "German", "C# + 50%");
+            Dialogs.Drive(() => _mt.Process(ref third), null, null);
+            Assert.Equal("[de] C# + 50%", third.MachineTranslation);
         }
 
         [Fact]

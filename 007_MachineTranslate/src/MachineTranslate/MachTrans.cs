@@ -511,11 +511,11 @@ namespace MachineTranslate
             {
                 try
                 {
-                    // The text goes into the query as is. CharacterRemoval has already taken out
+                    // The text is escaped before it goes into the query. CharacterRemoval has already taken out
                     // '&', which would otherwise start a new query parameter.
                     strLink = string.Format(CultureInfo.InvariantCulture,
                                             "http://www.google.com/translate_t?hl=en&ie=UTF8&text={0}&langpair={1}",
-                                            sourceText, _SelectedLangPair);
+                                            Uri.EscapeDataString(sourceText), _SelectedLangPair);
                 }
                 catch (FormatException)
                 {
@@ -588,7 +588,7 @@ namespace MachineTranslate
             {
                 strLink = string.Format(CultureInfo.InvariantCulture,
                                         "http://www.google.com/translate_t?hl=en&ie=UTF8&text={0}&langpair={1}",
-                                        sourceText, _SelectedLangPair);
+                                        Uri.EscapeDataString(sourceText), _SelectedLangPair);
 
                 var uriLink = new Uri(strLink);
                 Request = (HttpWebRequest) WebRequest.Create(uriLink);
@@ -789,6 +789,7 @@ namespace MachineTranslate
                 try
                 {
                     WebResponse Response = Request.GetResponse();
+                    dataStream = Response.GetResponseStream();
                     WebHeaderCollection myWebHeaderCollection =
                         Response.Headers;
 
@@ -804,7 +805,6 @@ namespace MachineTranslate
                     // If no Content-Type header was found, valueReturned[0] is null, ParseCodePage
                     // throws and the outer catch ends the call.
                     codePage = ParseCodePage(valueReturned[0]);
-                    dataStream = Response.GetResponseStream();
                 }
                 catch(ProtocolViolationException){
                     return;
