@@ -15,7 +15,7 @@ namespace InternalEventAPIExtension
         const string dllFilterText = "*.dll";
 
         /// <summary>
-        /// Holds the one plugin instance chosen by the last successful Initialize. Every forwarding
+        /// Holds the plugin instance chosen by the last Initialize that scanned, or null if none was found. Every forwarding
         /// method does nothing while it is null.
         /// </summary>
         IBase _catExtensionBaseInterface;
@@ -112,6 +112,8 @@ namespace InternalEventAPIExtension
             Assembly plugin = GetCorrectPlugin(extType, out specificType);
             if (plugin != null)
                 _catExtensionBaseInterface = CreateExtensionObject(plugin, specificType);
+            else
+                _catExtensionBaseInterface = null;
 
             if (_catExtensionBaseInterface != null)
                 return true;

@@ -97,6 +97,7 @@ namespace InternalEventAPIExtension.Tests
                 call(ref commands);
                 Assert.Equal(name, commands.ExecuteCommand);
             }
+            Assert.False(internalEvent.Initialize(other));
         }
 
         [Fact]
