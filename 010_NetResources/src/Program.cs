@@ -44,13 +44,13 @@ namespace NetResources
 			}
 
 			// Exit codes are 0 on success, -1 with no argument, -2 when the list file is missing,
-			// -3 on an exception while writing .resx, and -4 when a .bres list cannot be read.
+			// -3 on an exception while writing .resx, and -4 when a .bres or .xres list cannot be read.
 			return(cmdStatusCode);
 		}
 
 		/// <summary>
 		/// The list must parse before anything is written, and a parse failure here returns false
-		/// without changing the exit code.
+		/// and sets the exit code to -4.
 		/// </summary>
 		static bool WriteResXFile(string resFilename, ref int failureCode)
 		{
@@ -73,6 +73,7 @@ namespace NetResources
 															  ref keys, ref values, ref types, ref metadatas, ref comments, ref _aImages);
 				if(populatedArrays == false)
 				{
+					failureCode = -4;
 					return false;
 				}
 
@@ -252,8 +253,9 @@ namespace NetResources
 
 				reader2.Close();
 
-			}catch(Exception)
+			}catch(Exception e)
 			{
+				Console.WriteLine("NetResources failed to read " + resFilename + ": " + e.Message);
 				return false;
 			}
 

@@ -95,6 +95,9 @@ namespace NetResources.Tests
             File.WriteAllText(broken, "<list><data><key>A</key>");
             Assert.Equal(-4, Run(broken));
             Assert.False(File.Exists(Path.ChangeExtension(broken, ".resources")));
+            string brokenX = Path.ChangeExtension(broken, ".xres");
+            File.Copy(broken, brokenX);
+            Assert.Equal(-4, Run(brokenX));
             string badValue = Path.Combine(_dir, "bad.xres");
             File.WriteAllText(badValue, "<list><data><key>N</key><value>many</value><type>System.Int32</type><comment></comment></data></list>");
             Assert.Equal(-3, Run(badValue));
