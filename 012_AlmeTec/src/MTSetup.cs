@@ -352,6 +352,7 @@ namespace AlmeTec
             _SoldeVioUsername = _soldeVioUsernameBox.Text;
             _SoldeVioPassword = _soldeVioPasswordBox.Text;
             _SoldeVioServerUrl = _soldeVioServerURLBox.Text;
+            _Cancelled = false;
             this.Close();
         }
 
@@ -453,6 +454,10 @@ namespace AlmeTec
                 _PTService.Proxy = new System.Net.WebProxy("http://" + _proxyUrlTxtBox.Text+":" + _portNumTxtBox.Text+"/", true);
                 _PTService.Proxy.Credentials = System.Net.CredentialCache.DefaultCredentials;
             }
+            else
+            {
+                _PTService.Proxy = null;
+            }
 
             using (WaitForm dlg = new WaitForm())
             {
@@ -544,7 +549,8 @@ namespace AlmeTec
                     catch (Exception Ex)
                     {
                         // Any failure, whether network, authentication, or a malformed direction
-                        // name, ends here. _Connected keeps its previous value in that case.
+                        // name, ends here. _Connected is set to false in that case.
+                        _Connected = false;
                         MessageBox.Show(Ex.Message, "Catalyst 10.0", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }

@@ -66,6 +66,27 @@ namespace AlmeTec.Tests
         }
 
         [Fact]
+        public void ASecondConnectThatFailsLeavesNoConnection()
+        {
+            using (StandIn server = new StandIn("PTService/pts_server.py", "English-German"))
+            {
+                TmConnectorTransactionStorage storage = Pair("English (United States)", "German");
+                List<string> messages = new List<string>();
+                Dialogs.Drive(() => storage = Run(storage, TmConnectorSubTaskType.CreateNewTMConnection), "MTSetup", form =>
+                {
+                    Dialogs.Find<TextBox>(form, "_soldeVioServerURLBox").Text = server.Url;
+                    Dialogs.Find<Button>(form, "connectButton").PerformClick();
+                    Dialogs.Find<TextBox>(form, "_soldeVioServerURLBox").Text = "http://127.0.0.1:1";
+                    Dialogs.Find<Button>(form, "connectButton").PerformClick();
+                    Dialogs.Find<Button>(form, "okButton").PerformClick();
+                }, messages: messages);
+
+                Assert.Equal(2, messages.Count);
+                Assert.False(storage.Connected);
+            }
+        }
+
+        [Fact]
         public void OpenMatchesTheDirectionAndTranslatesSegments()
         {
             using (StandIn server = new StandIn("PTService/pts_server.py", "English-French", "English-German"))
