@@ -272,13 +272,17 @@ namespace TermManagerConnector
                 _projectNameComboBox.Enabled = true;
 
             
-                // Stored proxy values are overwritten only when the proxy box is checked.
-                // Otherwise the values set by the caller stay as they were.
+                // Stored proxy values are overwritten when the proxy box is checked. Otherwise
+                // only the flag is cleared, so a proxy the user unchecked is not used again.
                 if (_proxyCB.Checked == true)
                 {
                     _ProxySettings = _proxyCB.Checked;
                     _ProxyServerName = _proxyServerBox.Text;
                     _ProxyPortNumber = _proxyPortNumberBox.Text;
+                }
+                else
+                {
+                    _ProxySettings = false;
                 }
 
                 // These fields are updated only after a successful connect, so the properties
