@@ -294,7 +294,7 @@ namespace TmConnector
 		{
 			// Lower-casing stays consistent with Equals: equal texts always hash equal, while
 			// "Save" and "save" share a hash yet remain unequal.
-			return _SourceText.ToLower().GetHashCode();
+			return _SourceText == null ? 0 : _SourceText.ToLower().GetHashCode();
 		}
 
 		/// <summary>==</summary>
