@@ -215,7 +215,15 @@ namespace Com.Garsavel.Webservices.Client
 
         public override int GetHashCode()
         {
-            return properties.GetHashCode();
+            // Only the runtime type and non-null identifier values are mixed in, so objects that
+            // Equals treats as equal always share a hash code.
+            int hash = GetType().GetHashCode();
+            foreach (string key in GetIdentifierProperties())
+            {
+                object value = properties[key];
+                if (value != null) hash ^= unchecked(key.GetHashCode() * 31 + value.GetHashCode());
+            }
+            return hash;
         }
 
         protected static bool ContainsAll(IList l1, IList l2) {
