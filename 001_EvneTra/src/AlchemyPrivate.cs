@@ -55,6 +55,8 @@ namespace EvneTra
 			Assembly correctPlugin = GetCorrectPlugin(extType, out correctType);
 			if (null != correctPlugin)
 				_catExtensionBaseInterface = CreateExtensionObject(correctPlugin, correctType);
+			else
+				_catExtensionBaseInterface = null;
 			Debug.WriteLine("Initialize succeeded: " + ((_catExtensionBaseInterface == null)?false:true).ToString());
 			return ((_catExtensionBaseInterface == null) ? false : true);
 		}

@@ -118,11 +118,14 @@ namespace MtExtension
 			}
 			Type customType = null;
 			System.Reflection.Assembly plugin = GetCorrectPlugin(extType, out customType);
-			// When nothing matches, the extension from an earlier call is kept, so this can still
-			// return true.
+			// When nothing matches, the extension from an earlier call is dropped.
 			if (plugin != null)
 			{
 				_mtBaseInterface = CreateExtensionObject(plugin, customType);
+			}
+			else
+			{
+				_mtBaseInterface = null;
 			}
 			return (_mtBaseInterface != null);
 		}

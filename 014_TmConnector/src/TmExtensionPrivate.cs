@@ -137,9 +137,12 @@ namespace TmConnector
             Assembly tmPlugin = GetCorrectPlugin(extType, ConnectorClassName, out customConnectorType);
             if (tmPlugin != null)
             {
-                // If no plugin is found, the field keeps any instance from an earlier call, so
-                // this can still return true.
+                // A newly found plugin replaces any instance from an earlier call.
                 this._tmBaseInterface = CreateExtensionObject(tmPlugin, customConnectorType);
+            }
+            else
+            {
+                this._tmBaseInterface = null;
             }
             if (this._tmBaseInterface != null)
             {

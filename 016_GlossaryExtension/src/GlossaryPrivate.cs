@@ -66,7 +66,7 @@ namespace GlossaryExtension
 
 		/// <summary>
 		/// Creates the first exported class of a *.dll in the plug-in folder whose attribute names
-		/// the type; an extension from an earlier call is kept when none is found.
+		/// the type; an extension from an earlier call is dropped when none is found.
 		/// </summary>
 		[STAThread]
 		public bool Initialize(GlossaryExtensionType extType)
@@ -75,6 +75,7 @@ namespace GlossaryExtension
 			{
 				return false;
 			}
+			_glossaryBaseInterface = null;
 			string pluginPath = PluginHelpers.GetPluginDirectory();
 			if (pluginPath == null)
 			{
