@@ -142,11 +142,11 @@ namespace GenericFile
         }
 
         /// <summary>
-        /// The hash uses only the resource type; it throws when ResourceType is null.
+        /// The hash uses only the resource type; a null ResourceType hashes as zero.
         /// </summary>
         public override Int32 GetHashCode()
         {
-            return _resourceType.ToLower().GetHashCode();
+            return _resourceType == null ? 0 : _resourceType.ToLower().GetHashCode();
         }
     }
 }

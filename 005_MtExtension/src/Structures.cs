@@ -164,9 +164,9 @@ namespace MtExtension
 
 		public override int GetHashCode()
 		{
-			// Requires a non-null SearchString. Lower-casing keeps equal strings at equal hashes;
+			// A null SearchString hashes as zero. Lower-casing keeps equal strings at equal hashes;
 			// strings differing only in case may share a hash yet stay unequal.
-			return _SearchString.ToLower().GetHashCode();
+			return _SearchString == null ? 0 : _SearchString.ToLower().GetHashCode();
 		}
 
 		#endregion
