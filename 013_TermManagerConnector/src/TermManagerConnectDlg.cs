@@ -296,6 +296,7 @@ namespace TermManagerConnector
             else
             {
                 // After a failed connect the project list stays empty and disabled.
+                _Connected = false;
                 return;
             }
 
