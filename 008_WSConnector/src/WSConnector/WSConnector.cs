@@ -802,7 +802,7 @@ namespace WSConnector
             // Only a plain TM is looked up here, never a group, and tmName must carry no
             // "(TMGroup) " prefix.
             Com.Garsavel.Webservices.Client.Tm.WSTm wsTMProvider = wsTPR.getTm(tmName);
-            Com.Garsavel.Webservices.Client.Tm.WSTmEntry wsTmEntry = new Com.Garsavel.Webservices.Client.Tm.WSTmEntry(_globalContext);
+            Com.Garsavel.Webservices.Client.Tm.WSTmEntry wsTmEntry;
 
 
 
