@@ -402,10 +402,8 @@ namespace WordFastConnector
             WFCommand cmd = new WFCommand();
             try
             {
-                // PostCommand takes an object, so the text is passed boxed as a string reference.
-                object inText = new object();
-                inText = CommandText;
-                PostCommand(CommandNumber, inText);
+                // PostCommand takes an object; the text goes as a string reference.
+                PostCommand(CommandNumber, CommandText);
                 cmd = WaitStatus(CommandNumber, ReplyTimeOut);
                 if (cmd.FuncName == CommandNumber && cmd.ErrCode == 0)
                     if (MessageBox.Show("Timeout waiting for server, keep waiting?", "Server Timeout",
@@ -534,11 +532,10 @@ namespace WordFastConnector
                 string replyFromServer = GetReplyFromServer(0);
                 // parse returned string
 
-                string sobj = replyFromServer;
                 // The reply is read as '>'-separated pairs: the source code at even positions, the
                 // target code at odd ones. For example, "a>b>c>d>" splits into 5 parts, which
                 // gives 2 pairs; the trailing odd part is dropped.
-                string[] u = sobj.Split('>');
+                string[] u = replyFromServer.Split('>');
                 uName = new string[((u.Length) / 2)];
                 int x;
                 for (x = 0; x < ((u.Length) / 2); x++)
@@ -560,8 +557,7 @@ namespace WordFastConnector
                 string replyFromServer = GetReplyFromServer(0);
                 // parse returned string
 
-                string sobj = replyFromServer;
-                string[] u = sobj.Split('>');
+                string[] u = replyFromServer.Split('>');
                 uName = new string[((u.Length) / 2)];
                 int x;
                 for (x = 0; x < ((u.Length) / 2); x++)
@@ -969,10 +965,7 @@ namespace WordFastConnector
             // The reply is read after the command is posted and then discarded.
             TalkToServer(10, publishCmd, 5000);
             GetReplyFromServer(0);
-            string results;
-            results = "Source and Translation Published";
-                    
-            return results;
+            return "Source and Translation Published";
         }
 
         private string systemTime()
