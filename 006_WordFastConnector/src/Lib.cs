@@ -171,8 +171,8 @@ namespace WordFastConnector
             try
             {
                 // Get the current ENVIRONMENT Path values
-                string Keys = Environment.GetEnvironmentVariable("Path");
-                String[] AllPaths = Keys.Split(';');
+                string PathValue = Environment.GetEnvironmentVariable("Path");
+                String[] AllPaths = PathValue.Split(';');
 
                 // Check to see if WordFast is already in the Path
                 foreach (string dir in AllPaths)
@@ -206,9 +206,9 @@ namespace WordFastConnector
                         // The old Path is kept and the Office path is appended, with a trailing
                         // ';'. It is written at machine scope, which needs elevation; a
                         // SecurityException is swallowed and no message is shown.
-                        Keys = Keys + ";" + objVal.ToString() + ";";
+                        PathValue = PathValue + ";" + objVal.ToString() + ";";
                         Environment.SetEnvironmentVariable(
-                            "Path", Keys, EnvironmentVariableTarget.Machine);
+                            "Path", PathValue, EnvironmentVariableTarget.Machine);
                         MessageBox.Show(
                             "An Environment Variable has been set for Wordfast.\nYou must restart your PC to use the Wordfast Connector.",
                             "Alchemy Publisher 3.0",
@@ -525,7 +525,7 @@ namespace WordFastConnector
 
         private string[] GetSourceLanguages()
         {
-            string[] uName;
+            string[] languages;
             try
             {
                 TalkToServer(35, "", 5000);
@@ -535,39 +535,39 @@ namespace WordFastConnector
                 // The reply is read as '>'-separated pairs: the source code at even positions, the
                 // target code at odd ones. For example, "a>b>c>d>" splits into 5 parts, which
                 // gives 2 pairs; the trailing odd part is dropped.
-                string[] u = replyFromServer.Split('>');
-                uName = new string[((u.Length) / 2)];
+                string[] parts = replyFromServer.Split('>');
+                languages = new string[((parts.Length) / 2)];
                 int x;
-                for (x = 0; x < ((u.Length) / 2); x++)
-                    uName[x] = u[x * 2];
+                for (x = 0; x < ((parts.Length) / 2); x++)
+                    languages[x] = parts[x * 2];
             }
             catch (Exception)
             {
                 return new string[0];
             }
-            return uName;
+            return languages;
         }
 
         private string[] GetTargetLanguages()
         {
-            string[] uName;
+            string[] languages;
             try
             {
                 TalkToServer(35, "", 5000);
                 string replyFromServer = GetReplyFromServer(0);
                 // parse returned string
 
-                string[] u = replyFromServer.Split('>');
-                uName = new string[((u.Length) / 2)];
+                string[] parts = replyFromServer.Split('>');
+                languages = new string[((parts.Length) / 2)];
                 int x;
-                for (x = 0; x < ((u.Length) / 2); x++)
-                    uName[x] = u[x * 2 + 1];
+                for (x = 0; x < ((parts.Length) / 2); x++)
+                    languages[x] = parts[x * 2 + 1];
             }
             catch (Exception)
             {
                 return new string[0];
             }
-            return uName;
+            return languages;
         }
 
         // Get the number of sure-hit translations
