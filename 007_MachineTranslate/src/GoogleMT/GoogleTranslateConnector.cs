@@ -57,8 +57,6 @@ namespace GoogleMT
 
         void ITmConnectorExtension.RunCreateNewTMConnection(ref TmConnectorTransactionStorage transStorage)
         {
-            string S = transStorage.SourceLanguage;
-            string T = transStorage.TargetLanguage;
             // Just to check that we have an internet connection.
             try
             {
@@ -801,9 +799,8 @@ namespace GoogleMT
             // from the HTML header parse out the code page so we can decode the response.
             // delimit on the equals.
             // The code page will be in the second position.
-            string TempStr = HTMLheader;
             char[] delim = new char[] { '=' };
-            string[] tokens = TempStr.Split(delim);
+            string[] tokens = HTMLheader.Split(delim);
             return tokens[1];
 
         }

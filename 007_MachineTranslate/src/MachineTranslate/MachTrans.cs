@@ -685,8 +685,7 @@ namespace MachineTranslate
         /// </summary>
         private static string ParseCodePage(string HTMLheader)
         {
-            string mString = HTMLheader;
-            var words = mString.Split('=');
+            var words = HTMLheader.Split('=');
             string codePage = words[1];
             return codePage;
 
