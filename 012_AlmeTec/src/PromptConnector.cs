@@ -86,8 +86,7 @@ namespace AlmeTec
                 transStorage.Connected = false;
                 return;
             }
-            string x = transStorage.ConnectionString;
-            String[] sp = x.Split(';');
+            String[] sp = transStorage.ConnectionString.Split(';');
             int i = 0;
             try
             {
@@ -464,7 +463,7 @@ namespace AlmeTec
                     _PTService.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 }
 
-                IAsyncResult ar = (IAsyncResult)_PTService.BeginGetPTServiceDataSet(null, null);
+                IAsyncResult ar = _PTService.BeginGetPTServiceDataSet(null, null);
                 while (!ar.IsCompleted)
                     Application.DoEvents();
                 _PTDataSet = _PTService.EndGetPTServiceDataSet(ar);
@@ -514,7 +513,7 @@ namespace AlmeTec
             }
             try
             {
-                IAsyncResult ar = (IAsyncResult)_PTService.BeginGetPTServiceDataSet(null, null);
+                IAsyncResult ar = _PTService.BeginGetPTServiceDataSet(null, null);
                 while (!ar.IsCompleted)
                     Application.DoEvents();
                 _PTDataSet = _PTService.EndGetPTServiceDataSet(ar);
@@ -550,7 +549,7 @@ namespace AlmeTec
                     }
                 }
 
-                ar = (IAsyncResult)_PTService.BeginTranslateText(_PTDataSet.Directions[selectedDirection].id, "General", transStorage.SearchString, null, null);
+                ar = _PTService.BeginTranslateText(_PTDataSet.Directions[selectedDirection].id, "General", transStorage.SearchString, null, null);
                 while (!ar.IsCompleted)
                     Application.DoEvents();
                 string result = _PTService.EndTranslateText(ar);
@@ -559,7 +558,7 @@ namespace AlmeTec
                     _aTranslations = new MTHit[1];
                     _aTranslations[0].Match = result;
                     _aTranslations[0].Source = transStorage.SearchString;
-                    transStorage.TranslationCount = (int)_aTranslations.Length;
+                    transStorage.TranslationCount = _aTranslations.Length;
                 }
             }
             catch (Exception ex)
@@ -602,7 +601,7 @@ namespace AlmeTec
             }
             try
             {
-                IAsyncResult ar = (IAsyncResult)_PTService.BeginGetPTServiceDataSet(null, null);
+                IAsyncResult ar = _PTService.BeginGetPTServiceDataSet(null, null);
                 while (!ar.IsCompleted)
                     Application.DoEvents();
                 _PTDataSet = _PTService.EndGetPTServiceDataSet(ar);
@@ -638,7 +637,7 @@ namespace AlmeTec
                     }
                 }
 
-                ar = (IAsyncResult)_PTService.BeginTranslateText(_PTDataSet.Directions[selectedDirection].id, "General", transStorage.SearchString, null, null);
+                ar = _PTService.BeginTranslateText(_PTDataSet.Directions[selectedDirection].id, "General", transStorage.SearchString, null, null);
                 while (!ar.IsCompleted)
                     Application.DoEvents();
                 string result = _PTService.EndTranslateText(ar);
@@ -647,7 +646,7 @@ namespace AlmeTec
                     _aTranslations = new MTHit[1];
                     _aTranslations[0].Match = result;
                     _aTranslations[0].Source = transStorage.SearchString;
-                    transStorage.TranslationCount = (int)_aTranslations.Length;
+                    transStorage.TranslationCount = _aTranslations.Length;
                 }
             }
             catch (Exception ex)
