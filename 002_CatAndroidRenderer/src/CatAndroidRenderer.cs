@@ -211,7 +211,6 @@ namespace CatAndroidRenderer
                     this.initialOutputFile = resourceManager.GetString("RenderFileName", Thread.CurrentThread.CurrentCulture);
 
                     System.Diagnostics.Process p = new System.Diagnostics.Process();
-                    System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo();
 
                     char quote = '"';
 
