@@ -36,12 +36,12 @@ namespace CatUtilLib
                     float imageHeight;
                     if (image.Height > thumbnailSize || image.Width > thumbnailSize)
                     {
-                        bool heightGreaterThanWidth = true;
+                        bool widthAtLeastHeight = true;
                         if (image.Height > image.Width)
                         {
-                            heightGreaterThanWidth = false;
+                            widthAtLeastHeight = false;
                         }
-                        if (heightGreaterThanWidth)
+                        if (widthAtLeastHeight)
                         {
                             imageWidth = image.Width / (float)thumbnailSize;
                             imageHeight = (image.Height / imageWidth);

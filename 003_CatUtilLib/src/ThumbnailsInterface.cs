@@ -306,9 +306,9 @@ namespace CatUtilLib
                 return false;
             }
 
-            bool FormCertified = _ThumbnailForm.ForceSingleColumn; //Gets current setting
+            bool previousSetting = _ThumbnailForm.ForceSingleColumn; //Gets current setting
             _ThumbnailForm.ForceSingleColumn = force;
-            return FormCertified;
+            return previousSetting;
         }
 
         public void FilterOnResourceType(string resourceType)
