@@ -129,7 +129,7 @@ namespace CatUtilLib
             resources.ApplyResources(this.Ok_Button, "Ok_Button");
             this.Ok_Button.Name = "Ok_Button";
             this.Ok_Button.UseVisualStyleBackColor = true;
-            this.Ok_Button.Click += new System.EventHandler(this.button1_Click);
+            this.Ok_Button.Click += new System.EventHandler(this.Ok_Button_Click);
             // 
             // TmInfoDisplayForm
             // 

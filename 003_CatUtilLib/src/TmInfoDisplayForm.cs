@@ -37,7 +37,7 @@ namespace CatUtilLib
         #region Globals
 
         private bool _HelpClicked = false;
-        private Collection<TmLanguagePairShared> _glossWordPairListToEdit;
+        private Collection<TmLanguagePairShared> _tmLanguagePairs;
 
         #endregion
 
@@ -60,20 +60,20 @@ namespace CatUtilLib
             TmInfoDataTreeView.ImageIndex = -1;
             TmInfoDataTreeView.SelectedImageIndex = -1;
 
-            _glossWordPairListToEdit = tmLanguagePairShared;
+            _tmLanguagePairs = tmLanguagePairShared;
 
             string currentFile = "";
             TreeNode node = null;
             int iconIndex;
 
-            foreach (TmLanguagePairShared tmLanguagePairShared1 in tmLanguagePairShared)
+            foreach (TmLanguagePairShared pair in tmLanguagePairShared)
             {
                 // Pairs share one top-level node only while consecutive entries name the same
                 // file; the same file appearing again later gets a second node. An empty file name
                 // starts a new node for every pair.
-                if (currentFile != tmLanguagePairShared1._File || String.IsNullOrEmpty(currentFile))
+                if (currentFile != pair._File || String.IsNullOrEmpty(currentFile))
                 {
-                    currentFile = tmLanguagePairShared1._File;
+                    currentFile = pair._File;
                     iconIndex = -1;
 
                     // -1 is kept when no extension matches, leaving the node without an icon.
@@ -85,7 +85,7 @@ namespace CatUtilLib
                     node.Expand(); //expadn so you can see the language pairs
                 }
                 //The second level nodes show the language pair.
-                node.Nodes.Add(new TreeNode(tmLanguagePairShared1._Source + "  " + tmLanguagePairShared1._Target, 4, 4));
+                node.Nodes.Add(new TreeNode(pair._Source + "  " + pair._Target, 4, 4));
             }
         }
 
@@ -145,7 +145,7 @@ namespace CatUtilLib
         /// <summary>
         /// Closes the dialog with an OK result.
         /// </summary>       
-        private void button1_Click(object sender, EventArgs e)
+        private void Ok_Button_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;
             Close();
