@@ -204,13 +204,13 @@ namespace CatUtilLib
                     {
                         pictureBox.Image = thumb.ThumbnailBig;
                         pictureBox.Height = 177;
-                        pictureBox.Width = 150;
+                        pictureBox.Width = (int)thumbnailSize.Large;
                     }
                     else if (_thumbnailSize == thumbnailSize.Small)
                     {
                         pictureBox.Image = thumb.ThumbnailSmall;
                         pictureBox.Height = 97;
-                        pictureBox.Width = 70;
+                        pictureBox.Width = (int)thumbnailSize.Small;
                     }
                 }
 

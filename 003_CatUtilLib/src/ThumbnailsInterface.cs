@@ -266,8 +266,8 @@ namespace CatUtilLib
                     // thumbnails do not depend on the stream after it is disposed.
                     var thumb = new ThumbnailStruct(imageText, resourceLocation, resourceTypeGroupLocation, category, parentFilename, nFirstSegmentId)
                     {
-                        ThumbnailBig = ThumbnailStruct.CreateThumb(imageStream, 150),
-                        ThumbnailSmall = ThumbnailStruct.CreateThumb(imageStream, 70)
+                        ThumbnailBig = ThumbnailStruct.CreateThumb(imageStream, (int)thumbnailSize.Large),
+                        ThumbnailSmall = ThumbnailStruct.CreateThumb(imageStream, (int)thumbnailSize.Small)
                     };
                     if (thumb.ThumbnailBig != null)
                     {
