@@ -234,7 +234,7 @@ namespace CatUtilLib
                     string nodeLang = attrib.Value.ToLower(CultureInformation);
                     for (int l = 0; l < tbxLanguages.Length; l++)
                     {
-                        if (tbxLanguages[l].ToString() == nodeLang)
+                        if (tbxLanguages[l] == nodeLang)
                         {
                             GetTbxString(langSetChildNode, ref term);
                             termList[indexTermList, l] = term;
@@ -382,7 +382,7 @@ namespace CatUtilLib
                     string nodeLang = attrib.Value.ToLower(CultureInformation);
                     for (int l = 0; l < tbxLanguages.Length; l++)
                     {
-                        if (tbxLanguages[l].ToString() == nodeLang)
+                        if (tbxLanguages[l] == nodeLang)
                         {
                             termEntry = true;
                             break;
@@ -407,7 +407,7 @@ namespace CatUtilLib
                         //loop through tbxLanguages comparing nodelang to each tbxLanguage
                         for (int k = 0; k < tbxLanguages.Length; k++)
                         {
-                            if (tbxLanguages[k].ToString() == nodeLang)
+                            if (tbxLanguages[k] == nodeLang)
                             {
                                 //right lang name found
                                 transTerms = new string[numOfTranslationsPerLang[k]];
