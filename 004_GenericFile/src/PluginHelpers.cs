@@ -118,17 +118,17 @@ namespace GenericFile
                         XmlNodeList assocChildItems = assoc.ChildNodes;
                         if (assocChildItems.Count > 0)
                         {
-                            foreach (XmlNode association in assocChildItems)
+                            foreach (XmlNode assocChild in assocChildItems)
                             {
                                 // The element-name match is ordinal and case-sensitive, and when a
                                 // child repeats, the last one wins.
-                                if (association.Name.CompareTo(file) == 0)
+                                if (assocChild.Name.CompareTo(file) == 0)
                                 {
-                                    config[i, 0] = association.InnerText;
+                                    config[i, 0] = assocChild.InnerText;
                                 }
-                                else if (association.Name.CompareTo(type) == 0)
+                                else if (assocChild.Name.CompareTo(type) == 0)
                                 {
-                                    config[i, 1] = association.InnerText;
+                                    config[i, 1] = assocChild.InnerText;
                                 }
                             }
                         }
