@@ -142,9 +142,6 @@ namespace MtExtension
 			customType = null;
 			try
 			{
-				// Create an empty array list
-				new System.Collections.ArrayList();
-
 				// Look into the plugin directory and find all the dll
 				string[] pluginDllArray = null;
 				// A null folder makes GetFiles throw ArgumentNullException, which the outer
