@@ -181,8 +181,8 @@ namespace MtExtension
 						// Read the plugin's description and title attributes
 						try
 						{
-							_ = (System.Reflection.AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(plugin, typeof(System.Reflection.AssemblyDescriptionAttribute));
-							_ = (System.Reflection.AssemblyTitleAttribute)Attribute.GetCustomAttribute(plugin, typeof(System.Reflection.AssemblyTitleAttribute));
+							_ = Attribute.GetCustomAttribute(plugin, typeof(System.Reflection.AssemblyDescriptionAttribute));
+							_ = Attribute.GetCustomAttribute(plugin, typeof(System.Reflection.AssemblyTitleAttribute));
 						}
 						catch (System.Reflection.AmbiguousMatchException)
 						{
