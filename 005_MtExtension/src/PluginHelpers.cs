@@ -65,8 +65,8 @@ namespace MtExtension
 			}
 			// Drops the last path segment, e.g. C:\Root\Desktop becomes C:\Root, before the
 			// relative plug-in path is appended.
-			int errindex = appDataDir.LastIndexOf(Path.DirectorySeparatorChar);
-			appDataDir = appDataDir.Remove(errindex, appDataDir.Length - errindex);
+			int index = appDataDir.LastIndexOf(Path.DirectorySeparatorChar);
+			appDataDir = appDataDir.Remove(index, appDataDir.Length - index);
 			appDataDir = Path.Combine(appDataDir, catalystPath);
 
 			if (!Directory.Exists(appDataDir))
