@@ -175,11 +175,11 @@ namespace EvneTra
 					{
 						if (_catExtensionBaseInterface is IFileIO)
 						{
-							if (transStorage.TransactSubType == 0)
+							if (transStorage.TransactSubType == (int)FileIOSubtaskType.OnInsert)
 								(_catExtensionBaseInterface as IFileIO).OnInsert(ref transStorage);
-							if (transStorage.TransactSubType == 1)
+							if (transStorage.TransactSubType == (int)FileIOSubtaskType.OnExtract)
 								(_catExtensionBaseInterface as IFileIO).OnExtract(ref transStorage);
-							if (transStorage.TransactSubType == 2)
+							if (transStorage.TransactSubType == (int)FileIOSubtaskType.OnAlign)
 								(_catExtensionBaseInterface as IFileIO).OnLoadForAlignment(ref transStorage);
 						}
 					}
@@ -187,9 +187,9 @@ namespace EvneTra
 					{
 						if (_catExtensionBaseInterface is IEvent)
 						{
-							if (transStorage.TransactSubType == 0)
+							if (transStorage.TransactSubType == (int)EventSubtaskType.OnStartup)
 								(_catExtensionBaseInterface as IEvent).OnStartup(ref transStorage);
-							if (transStorage.TransactSubType == 1)
+							if (transStorage.TransactSubType == (int)EventSubtaskType.OnShutdown)
 								(_catExtensionBaseInterface as IEvent).OnShutdown(ref transStorage);
 						}
 					}
@@ -197,13 +197,13 @@ namespace EvneTra
 					{
 						if (_catExtensionBaseInterface is ISpellchecker)
 						{
-							if (transStorage.TransactSubType == 0)
+							if (transStorage.TransactSubType == (int)SpellcheckerSubtaskType.IsCorrectSpelling)
 							{
 								(_catExtensionBaseInterface as ISpellchecker).PreRunIsCorrectSpelling(ref transStorage);
 								(_catExtensionBaseInterface as ISpellchecker).RunIsCorrectSpelling(ref transStorage);
 								(_catExtensionBaseInterface as ISpellchecker).PostRunIsCorrectSpelling(ref transStorage);
 							}
-							if (transStorage.TransactSubType == 1)
+							if (transStorage.TransactSubType == (int)SpellcheckerSubtaskType.GetSpellingSuggestions)
 							{
 								(_catExtensionBaseInterface as ISpellchecker).PreRunGetSpellSuggestions(ref transStorage);
 								(_catExtensionBaseInterface as ISpellchecker).RunGetSpellSuggestions(ref transStorage);
@@ -215,7 +215,7 @@ namespace EvneTra
 					{
 						if (_catExtensionBaseInterface is IRenderer)
 						{
-							if (transStorage.TransactSubType == 0)
+							if (transStorage.TransactSubType == (int)RenderSubtaskType.GetRender)
 								(_catExtensionBaseInterface as IRenderer).GetRendering(ref transStorage);
 						}
 					}
