@@ -31,8 +31,7 @@ namespace TmConnector
                     
                     return null;
                 }
-                System.Reflection.Assembly assemblyv = System.Reflection.Assembly.LoadFrom(pluginPath);
-                return assemblyv;
+                return System.Reflection.Assembly.LoadFrom(pluginPath);
             }
             catch (BadImageFormatException)
             {
