@@ -240,11 +240,11 @@ namespace TmConnector
 
                                 foreach (object attrib in attributes)
                                 {
-                                    Type attirbType = attrib.GetType();
+                                    Type attribType = attrib.GetType();
                                     Type master = typeof(TmConnectorAttribute);
                                     // Requires an exact type match, so subclasses of
                                     // TmConnectorAttribute are ignored.
-                                    if (master == attirbType)
+                                    if (master == attribType)
                                     {
                                         // Only a GenericTm request collects candidates. A
                                         // GenericMt request never matches anything and returns
