@@ -327,8 +327,7 @@ namespace TmConnector
                         // no separator, IndexOf returns -1, Remove throws, and null is returned.
                         if (pickMe == "")
                         {
-                            int brokenPluginEntryCutoff = 0;
-                            brokenPluginEntryCutoff = aProvider.ConnectorSelection.IndexOf(" - ");
+                            int brokenPluginEntryCutoff = aProvider.ConnectorSelection.IndexOf(" - ");
                             try
                             {
                                 pickMe = aProvider.ConnectorSelection.Remove(brokenPluginEntryCutoff,
