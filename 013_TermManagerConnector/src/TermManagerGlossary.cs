@@ -367,7 +367,7 @@ namespace TermManagerConnector
 
         public string DoHttpGet(string connectionString)
         {
-            string postData = "";
+            string responseText = "";
 
             try
             {
@@ -406,7 +406,7 @@ namespace TermManagerConnector
                 StreamReader sr = new StreamReader(s, Encoding.UTF8);
 
                 //Read it all of it
-                postData = sr.ReadToEnd();
+                responseText = sr.ReadToEnd();
 
                 //Close it
                 sr.Close();
@@ -420,7 +420,7 @@ namespace TermManagerConnector
                 return null;
             }
 
-            return postData;
+            return responseText;
         }
 
 
