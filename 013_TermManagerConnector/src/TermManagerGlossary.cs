@@ -350,7 +350,7 @@ namespace TermManagerConnector
                     request.Proxy = wp;
                 }
                 request.Timeout = 7000;
-                using (WebResponse reponse = request.GetResponse())
+                using (WebResponse response = request.GetResponse())
                 {
                     return true;
                 }
