@@ -189,13 +189,13 @@ namespace OfficeSpellchecker
                 return false;
             }
 
-            foreach (dynamic wordDict in this.wordapp.Languages)
+            foreach (dynamic wordLanguage in this.wordapp.Languages)
             {
                 // Exact, case-sensitive match on Word's localized language name. A language
                 // without an active spelling dictionary does not count.
-                if (wordDict.NameLocal.Equals(dictionaryLanguage))
+                if (wordLanguage.NameLocal.Equals(dictionaryLanguage))
                 {
-                    if (wordDict.ActiveSpellingDictionary != null)
+                    if (wordLanguage.ActiveSpellingDictionary != null)
                     {
                         return true;
                     }
@@ -210,13 +210,13 @@ namespace OfficeSpellchecker
             {
                 return false;
             }
-            foreach (dynamic wordDict in this.wordapp.Languages)
+            foreach (dynamic wordLanguage in this.wordapp.Languages)
             {
                 // The ID is compared as its decimal text, so an ID of 1234 matches "1234" but not
                 // "01234".
-                if (String.CompareOrdinal(wordDict.ID.ToString(), dictionaryID) == 0)
+                if (String.CompareOrdinal(wordLanguage.ID.ToString(), dictionaryID) == 0)
                 {
-                    if (wordDict.ActiveSpellingDictionary != null)
+                    if (wordLanguage.ActiveSpellingDictionary != null)
                     {
                         return true;
                     }
