@@ -376,15 +376,7 @@ namespace WordFastConnector
                 // An exception leaves ErrCode 0, so the status is polled again below.
                 cmd.ErrCode = 0;
             }
-            // ErrCode 0 is treated as "still pending". The loop ends when the relay reports a
-            // non-zero code or, after a wait that brings none, the user chooses to stop waiting.
-            while (cmd.ErrCode == 0)
-            {
-                cmd = WaitStatus(22, 5000);
-                if (cmd.ErrCode == 0 && MessageBox.Show("Timeout waiting for server, keep waiting?", "Server Timeout",
-                    MessageBoxButtons.OKCancel) != DialogResult.OK)
-                    break;
-            }
+            cmd = WaitWhilePending(cmd);
 
             // Only ErrCode 1 counts as connected; every other non-zero code means failure.
             if (cmd.ErrCode == 1)
@@ -416,6 +408,22 @@ namespace WordFastConnector
             return cmd;
         }
 
+        /// <summary>
+        /// ErrCode 0 is treated as "still pending": the connect status is polled until the relay
+        /// reports a non-zero code or, after a wait that brings none, the user stops waiting.
+        /// </summary>
+        private WFCommand WaitWhilePending(WFCommand cmd)
+        {
+            while (cmd.ErrCode == 0)
+            {
+                cmd = WaitStatus(22, 5000);
+                if (cmd.ErrCode == 0 && MessageBox.Show("Timeout waiting for server, keep waiting?", "Server Timeout",
+                    MessageBoxButtons.OKCancel) != DialogResult.OK)
+                    break;
+            }
+            return cmd;
+        }
+
         internal bool CreateConnectionContext(string userName, string userPassword, string wfURL, string portNumber)
         {
             try
@@ -424,16 +432,9 @@ namespace WordFastConnector
                 {
                     string connStr = userName + ":" + userPassword + "@" + wfURL + ":" + portNumber;
                     WFCommand cmd = TalkToServer(22, connStr, 5000);
-                    // The credentialed path polls while the status is zero and, after each wait, the
-                    // user chooses to keep waiting. The anonymous path below judges the first status
-                    // only, so a pending 0 there returns false.
-                    while (cmd.ErrCode == 0)
-                    {
-                        cmd = WaitStatus(22, 5000);
-                        if (cmd.ErrCode == 0 && MessageBox.Show("Timeout waiting for server, keep waiting?", "Server Timeout",
-                            MessageBoxButtons.OKCancel) != DialogResult.OK)
-                            break;
-                    }
+                    // The credentialed path polls while the status is pending. The anonymous path
+                    // below judges the first status only, so a pending 0 there returns false.
+                    cmd = WaitWhilePending(cmd);
 
                     if (cmd.ErrCode != 1)
                         return false;
