@@ -79,7 +79,7 @@ namespace GlossaryExtension
 			string pluginPath = PluginHelpers.GetPluginDirectory();
 			if (pluginPath == null)
 			{
-				return _glossaryBaseInterface != null;
+				return false;
 			}
 			foreach (string pluginFile in Directory.GetFiles(pluginPath, "*.dll", SearchOption.TopDirectoryOnly))
 			{
@@ -109,7 +109,7 @@ namespace GlossaryExtension
 				{
 				}
 			}
-			return _glossaryBaseInterface != null;
+			return false;
 		}
 
 		/// <summary>
