@@ -430,7 +430,7 @@ namespace CatUtilLib
 
         /// <summary>
         /// Copies the grid into termList starting at indexTermList. Where a language has fewer
-        /// synonyms than a row needs, column 0 of that row gets the first column-0 term. Example
+        /// synonyms than a row needs, its column in that row gets the language's first term. Example
         /// with en in column 0 ("car") and de ("Auto", "Wagen"): the rows become (car, Auto) and
         /// (car, Wagen). The inner loop runs up to the largest synonym count.
         /// </summary>
@@ -443,7 +443,7 @@ namespace CatUtilLib
                     for (int j = 0; j < maxTranslationCount(numOfSynonymsPerLang); j++)
                     {
                         if (j >= numOfSynonymsPerLang[i])
-                            termList[indexTermList + j, 0] = termEntrySynonyms[0, 0];
+                            termList[indexTermList + j, i] = termEntrySynonyms[0, i];
                         else
                             termList[indexTermList + j, i] = termEntrySynonyms[j, i];
                     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -392,16 +393,20 @@ namespace CatUtilLib
         }
 
         /// <summary>
-        /// Controls.Clear removes controls without disposing them; the images belong to the cached
-        /// thumbs and are reused. A thumb shows when its group location equals the filter. It also
-        /// shows when the filter is 0 and either its parent file matches or parentName is null or
-        /// empty, in which case every thumb shows.
+        /// The shown controls are disposed and made anew; their images belong to the cached thumbs
+        /// and are reused, as disposing a control leaves its image alone. A thumb shows when its
+        /// group location equals the filter. It also shows when the filter is 0 and either its
+        /// parent file matches or parentName is null or empty, in which case every thumb shows.
         /// </summary>
         protected internal void FilterOnResourceLocation(ulong location, string parentName)
         {
             _FilterLocation = location;
             _parentFilename = parentName;
             SuspendLayout();
+            foreach (Control control in new ArrayList(Controls))
+            {
+                control.Dispose();
+            }
             Controls.Clear();
             foreach (ThumbnailStruct thumb in _Thumbs)
             {
@@ -427,7 +432,7 @@ namespace CatUtilLib
             }
             _Thumbs.Clear();
 
-            foreach (Control control in this.Controls)
+            foreach (Control control in new ArrayList(this.Controls))
             {
                 control.Dispose();
             }

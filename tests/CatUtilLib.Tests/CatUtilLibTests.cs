@@ -43,6 +43,8 @@ namespace CatUtilLib.Tests
                 "<langSet xml:lang='fr'><tig><term>arbre</term></tig></langSet></termEntry>" +
                 "<termEntry><langSet xml:lang='en'><tig><term>car</term></tig></langSet>" +
                 "<langSet xml:lang='fr'><tig><term>voiture</term></tig><tig><term>auto</term></tig></langSet></termEntry>" +
+                "<termEntry><langSet xml:lang='en'><tig><term>bike</term></tig><tig><term>bicycle</term></tig></langSet>" +
+                "<langSet xml:lang='fr'><tig><term>vélo</term></tig></langSet></termEntry>" +
                 "</body></text></martif>");
             ITbxLoaderInterface1 tbx = new TbxLoader();
             Assert.True(tbx.Load(file));
@@ -54,7 +56,8 @@ namespace CatUtilLib.Tests
             Assert.Equal(3, languages);
             Assert.Equal(new[] { "en", "de", "fr" }, row);
             var rows = Enumerable.Range(0, pairs).Select(i => { tbx.GetTbxTerms(i, ref row); return string.Join("|", row); });
-            Assert.Equal(new[] { "house|Haus|maison", "house|Heim|", "house|Bau|", "house|Hof|", "tree|Baum|arbre", "car||voiture", "car||auto" }, rows);
+            Assert.Equal(new[] { "house|Haus|maison", "house|Heim|maison", "house|Bau|maison", "house|Hof|maison", "tree|Baum|arbre",
+                "car||voiture", "car||auto", "bike||vélo", "bicycle||vélo" }, rows);
 
             Assert.False(new TbxLoader().Load(Path.Combine(_dir, "missing.tbx")));
         }
@@ -92,7 +95,17 @@ namespace CatUtilLib.Tests
             Assert.True(thumbs.ImageClickedByUser(ref location, ref segment, ref text));
             Assert.Equal(new object[] { 2, 20, "image 2" }, new object[] { location, segment, text });
             Assert.False(thumbs.ImageClickedByUser(ref location, ref segment, ref text));
+
+            // A new size makes new controls and disposes the old; closing disposes them all.
+            thumbs.ShowSmallThumbs();
+            Assert.All(images, c => Assert.True(c.IsDisposed));
+            ImageControl[] small = form.Controls.OfType<ImageControl>().ToArray();
+            Assert.Equal(3, small.Length);
+            Assert.All(small, c => Assert.True(c.Image.Width > 0));
+            raise.Invoke(small[0], new object[] { EventArgs.Empty });
+            Assert.True(thumbs.ImageClickedByUser(ref location, ref segment, ref text));
             thumbs.CloseForm();
+            Assert.All(small, c => Assert.True(c.IsDisposed));
         }
 
         [Fact]
