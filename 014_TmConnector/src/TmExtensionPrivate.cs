@@ -266,12 +266,10 @@ namespace TmConnector
                                                 connector.Plugin = plugin;
                                                 connector.ConnectorImage = PluginHelpers.GetConnectorImage(customType2.Namespace, plugin);
                                                 connector.ClassType = customType2;
-                                                // If the assembly has no description or title
-                                                // attribute, these lines throw
-                                                // NullReferenceException, which the outer catch
-                                                // turns into null.
-                                                connector.Description = description.Description;
-                                                connector.AssemblyTitle = assemblyTitle.Title;
+                                                // An assembly without a description or title
+                                                // attribute leaves that field null.
+                                                connector.Description = description == null ? null : description.Description;
+                                                connector.AssemblyTitle = assemblyTitle == null ? null : assemblyTitle.Title;
                                                 //determine which type the connector is and store the TmDetails for it
                                                 if (((TmConnectorAttribute)attrib).ExtensionType == TmConnectorType.GenericMt)
                                                 {
@@ -340,7 +338,7 @@ namespace TmConnector
                         }
                         // This is a substring match, so a title that is contained in another title
                         // matches whichever of them comes first.
-                        if (pickMe.Contains(plugin.AssemblyTitle))
+                        if (plugin.AssemblyTitle != null && pickMe.Contains(plugin.AssemblyTitle))
                         {
                             customType = plugin.ClassType;
                             return plugin.Plugin;

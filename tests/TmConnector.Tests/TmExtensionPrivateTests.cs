@@ -25,15 +25,16 @@ namespace TmConnector.Tests
 
         /// <summary>
         /// A connector whose every Run* method writes its own name into ErrorMsg, and whose Configure
-        /// writes its class name into the CONFIGURED variable.
+        /// writes its class name into the CONFIGURED variable. With no title its assembly has neither
+        /// title nor description.
         /// </summary>
         string Connector(string className, string title, TmConnectorType kind)
         {
             string runs = string.Concat(typeof(ITmConnectorExtension).GetMethods().Select(m =>
                 "public void " + m.Name + "(ref TmConnectorTransactionStorage s) { s.ErrorMsg = \"" + m.Name + "\"; s.ConnectorClassName = GetType().Name; }\n"));
-            string source = "using TmConnector;\n" +
+            string source = "using TmConnector;\n" + (title == null ? "" :
                 "[assembly: System.Reflection.AssemblyTitle(\"" + title + "\")]\n" +
-                "[assembly: System.Reflection.AssemblyDescription(\"test connector\")]\n" +
+                "[assembly: System.Reflection.AssemblyDescription(\"test connector\")]\n") +
                 "namespace TestConnectors {\n[TmConnectorAttribute(TmConnectorType." + kind + ")]\n" +
                 "public class " + className + " : ITmConnectorExtension, ITmConnectorBase {\npublic void Configure() { System.Environment.SetEnvironmentVariable(\"CONFIGURED\", GetType().Name); }\n" + runs + "}\n}\n";
             string dll = Path.Combine(_public.Root, className + ".dll");
@@ -85,7 +86,7 @@ namespace TmConnector.Tests
         public void PickerOpensForSeveralConnectorsAndCreatesThePickedOne()
         {
             _public.PluginFolder(Folder, Connector("AlphaConnector", "Alpha", TmConnectorType.GenericTm),
-                Connector("GammaTranslator", "Gamma", TmConnectorType.GenericMt));
+                Connector("GammaTranslator", "Gamma", TmConnectorType.GenericMt), Connector("UntitledConnector", null, TmConnectorType.GenericTm));
             TmExtensionPrivate tm = new TmExtensionPrivate();
             bool initialized = false;
 
@@ -93,7 +94,7 @@ namespace TmConnector.Tests
             {
                 ListView tmList = Dialogs.Find<ListView>(form, "tmListBox");
                 ListView mtList = Dialogs.Find<ListView>(form, "mtListBox");
-                Assert.Equal("Alpha - test connector", tmList.Items.Cast<ListViewItem>().Single().Text);
+                Assert.Equal(new[] { " - ", "Alpha - test connector" }, tmList.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
                 mtList.Items[0].Selected = true;
                 Dialogs.Find<Button>(form, "okButton").PerformClick();
             });
