@@ -278,10 +278,14 @@ namespace TermManagerConnector
                 {
                     string targetFolder = transStorage.TargetFolder;
                     string glossaryContent = DownloadGlossaryContent();
-                    string file = GetGlossaryFilePath(targetFolder, _projectName);
-                    FileStream fs = File.Create(file);
-                    fs.Close();
-                    File.WriteAllText(file, glossaryContent, Encoding.UTF8);
+                    // A failed download keeps the glossary file from the last one.
+                    if (!string.IsNullOrEmpty(glossaryContent))
+                    {
+                        string file = GetGlossaryFilePath(targetFolder, _projectName);
+                        FileStream fs = File.Create(file);
+                        fs.Close();
+                        File.WriteAllText(file, glossaryContent, Encoding.UTF8);
+                    }
                 }
             }
             System.Windows.Forms.Cursor.Current = oldCursor;
@@ -322,7 +326,7 @@ namespace TermManagerConnector
                     return false;
                 }
 
-                if (!tmServerURL.Contains("http://"))
+                if (!tmServerURL.Contains("://"))
                 {
                     urlStr += "http://";
                 }
@@ -428,7 +432,7 @@ namespace TermManagerConnector
         {
             string connectionString = "";
 
-            if (!_TMServerName.Contains("http://"))
+            if (!_TMServerName.Contains("://"))
             {
                 _TMServerName = "http://" + _TMServerName;
             }
@@ -460,7 +464,7 @@ namespace TermManagerConnector
         {
             string connectionString = "";
 
-            if (!_TMServerName.Contains("http://"))
+            if (!_TMServerName.Contains("://"))
             {
                 _TMServerName = "http://" + _TMServerName;
             }
@@ -482,7 +486,7 @@ namespace TermManagerConnector
         {
             string connectionString = "";
 
-            if (!_TMServerName.Contains("http://"))
+            if (!_TMServerName.Contains("://"))
             {
                 _TMServerName = "http://" + _TMServerName;
             }

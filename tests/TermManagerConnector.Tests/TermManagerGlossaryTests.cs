@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Enterprise.Tests;
 using GlossaryExtension;
@@ -90,6 +94,30 @@ namespace TermManagerConnector.Tests
 
             Assert.True(Run(GenericGlossarySubTaskType.CreateConnectionContext, connectionString).Connected);
             Assert.Contains("<term>scanner</term>", File.ReadAllText(_target + "Printers.tbx"));
+
+            // An export that fails is shown and keeps the last download.
+            File.Delete(Path.Combine(_serverTbx, "Printers.tbx"));
+            List<string> messages = new List<string>();
+            Dialogs.Drive(() => Run(GenericGlossarySubTaskType.CreateConnectionContext, connectionString), null, null, messages: messages);
+            Assert.Single(messages);
+            Assert.Contains("<term>scanner</term>", File.ReadAllText(_target + "Printers.tbx"));
+        }
+
+        [Fact]
+        public void AServerAddressWithTheSecureSchemeIsAskedOverTls()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task<int> firstByte = listener.AcceptTcpClientAsync().ContinueWith(accepted =>
+            {
+                using (TcpClient client = accepted.Result) return client.GetStream().ReadByte();
+            });
+            string connectionString = ";;false;https://127.0.0.1;" + ((IPEndPoint)listener.LocalEndpoint).Port + ";alice;secret;Printers;x";
+
+            Dialogs.Drive(() => Assert.False(Run(GenericGlossarySubTaskType.CreateConnectionContext, connectionString).Connected),
+                null, null, messages: new List<string>());
+            listener.Stop();
+            Assert.Equal(0x16, firstByte.Result); // a TLS handshake record
         }
 
         [Fact]
